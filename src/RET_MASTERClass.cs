@@ -1,0 +1,131 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using TELTANORKernel;
+
+namespace PERPAY
+{
+	[Guid("FCC02DAC-6C5E-41C9-85B6-1EBFF6EEF193")]
+	[ComSourceInterfaces("PERPAY.__RET_MASTER")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ComImport]
+	public class RET_MASTERClass : _RET_MASTER, RET_MASTER, __RET_MASTER_Event
+	{
+		[DispId(1745027085)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void set_AuditDate([In] [Out] ref DateTime p0);
+		
+		[DispId(1745027085)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern DateTime get_AuditDate();
+		
+		[DispId(1745027084)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void set_AuditId([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string p0);
+		
+		[DispId(1745027084)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_AuditId();
+		
+		[DispId(1745027083)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void set_AuditTime([In] [Out] ref int p0);
+		
+		[DispId(1745027083)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern int get_AuditTime();
+		
+		[DispId(1745027080)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void set_DiNo([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string p0);
+		
+		[DispId(1745027080)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_DiNo();
+		
+		[DispId(1745027079)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void set_ExtraData([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+		
+		[DispId(1745027079)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern TELTANORDictionary get_ExtraData();
+		
+		[DispId(1745027078)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void set_FirstName([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string p0);
+		
+		[DispId(1745027078)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_FirstName();
+		
+		[DispId(1745027077)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void set_IsEmpty([In] [Out] ref bool p0);
+		
+		[DispId(1745027077)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern bool get_IsEmpty();
+		
+		[DispId(1745027076)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void set_LastName([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string p0);
+		
+		[DispId(1745027076)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_LastName();
+		
+		[DispId(1745027075)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void set_MidInit([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string p0);
+		
+		[DispId(1745027075)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_MidInit();
+		
+		[DispId(1745027074)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void set_Ssn([In] [Out] ref int p0);
+		
+		[DispId(1745027074)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern int get_Ssn();
+		
+		[DispId(1745027073)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void set_Ssn0([In] [Out] ref int p0);
+		
+		[DispId(1745027073)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern int get_Ssn0();
+		
+		[DispId(1745027072)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void let_Tag([In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object p0);
+		
+		[DispId(1745027072)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void set_Tag([In] [Out] [MarshalAs(UnmanagedType.Struct)] ref object p0);
+		
+		[DispId(1745027072)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		public virtual extern object get_Tag();
+		
+		[DispId(1610809361)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string AsString([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+		
+		[DispId(1610809362)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void FromString([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string S, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+	}
+}

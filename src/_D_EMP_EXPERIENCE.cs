@@ -1,0 +1,171 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using TELTANORKernel;
+
+namespace PERPAY
+{
+	[Guid("71C5E9EC-81A3-40D5-B670-A190642975DF")]
+	[TypeLibType((short)4304)]
+	[ComImport]
+	public interface _D_EMP_EXPERIENCE
+	{
+		[DispId(1745027090)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void set_AuditDate([In][Out] ref DateTime value);
+
+		[DispId(1745027090)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		DateTime get_AuditDate();
+
+		[DispId(1745027089)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void set_AuditId([In][Out][MarshalAs(UnmanagedType.BStr)] ref string value);
+
+		[DispId(1745027089)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string get_AuditId();
+
+		[DispId(1745027088)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void set_AuditTime([In][Out] ref int value);
+
+		[DispId(1745027088)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int get_AuditTime();
+
+		[DispId(1745027085)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void set_DateEnd([In][Out] ref DateTime value);
+
+		[DispId(1745027085)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		DateTime get_DateEnd();
+
+		[DispId(1745027084)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void set_DateStart([In][Out] ref DateTime value);
+
+		[DispId(1745027084)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		DateTime get_DateStart();
+
+		[DispId(1745027083)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void set_DiNo([In][Out][MarshalAs(UnmanagedType.BStr)] ref string value);
+
+		[DispId(1745027083)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string get_DiNo();
+
+		[DispId(1745027082)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void set_DiSsn([In][Out][MarshalAs(UnmanagedType.BStr)] ref string value);
+
+		[DispId(1745027082)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string get_DiSsn();
+
+		[DispId(1745027081)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void set_Employer([In][Out][MarshalAs(UnmanagedType.BStr)] ref string value);
+
+		[DispId(1745027081)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string get_Employer();
+
+		[DispId(1745027080)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void set_ExpType([In][Out][MarshalAs(UnmanagedType.BStr)] ref string value);
+
+		[DispId(1745027080)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string get_ExpType();
+
+		[DispId(1745027079)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary value);
+
+		[DispId(1745027079)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		TELTANORDictionary get_ExtraData();
+
+		[DispId(1745027078)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void set_IsEmpty([In][Out] ref bool value);
+
+		[DispId(1745027078)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		bool get_IsEmpty();
+
+		[DispId(1745027077)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void set_LeaveReason([In][Out][MarshalAs(UnmanagedType.BStr)] ref string value);
+
+		[DispId(1745027077)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string get_LeaveReason();
+
+		[DispId(1745027076)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void set_Rating([In][Out] ref int value);
+
+		[DispId(1745027076)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int get_Rating();
+
+		[DispId(1745027075)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void set_Ssn([In][Out] ref int value);
+
+		[DispId(1745027075)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int get_Ssn();
+
+		[DispId(1745027074)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void set_Ssn0([In][Out] ref int value);
+
+		[DispId(1745027074)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		int get_Ssn0();
+
+		[DispId(1745027073)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void let_Tag([In][Out][MarshalAs(UnmanagedType.Struct)] ref object value);
+
+		[DispId(1745027073)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void set_Tag([In][Out][MarshalAs(UnmanagedType.Struct)] ref object value);
+
+		[DispId(1745027073)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		object get_Tag();
+
+		[DispId(1745027072)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void set_Years([In][Out][MarshalAs(UnmanagedType.BStr)] ref string value);
+
+		[DispId(1745027072)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string get_Years();
+
+		[DispId(1610809366)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string AsString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		[DispId(1610809367)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+	}
+}

@@ -1,0 +1,9 @@
+namespace PERPAY
+{
+    using System.Runtime.CompilerServices;
+
+    public class __D_EMP_SUBJECT_Event_SinkHelper
+    {
+        internal int m_dwCookie;
+    }
+}

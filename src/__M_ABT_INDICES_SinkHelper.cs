@@ -1,0 +1,25 @@
+namespace PERPAY
+{
+    using System.Runtime.InteropServices;
+
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class __M_ABT_INDICES_SinkHelper : __M_ABT_INDICES
+    {
+        public __M_ABT_INDICES_PropertyChangedEventHandler m_PropertyChangedDelegate;
+        public int m_dwCookie;
+
+        internal __M_ABT_INDICES_SinkHelper()
+        {
+            this.m_dwCookie = 0;
+            this.m_PropertyChangedDelegate = null;
+        }
+
+        public void PropertyChanged(ref string a)
+        {
+            if (this.m_PropertyChangedDelegate != null)
+            {
+                this.m_PropertyChangedDelegate(ref a);
+            }
+        }
+    }
+}

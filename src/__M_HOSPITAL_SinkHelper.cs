@@ -1,0 +1,25 @@
+namespace PERPAY
+{
+    using System.Runtime.InteropServices;
+    
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class __M_HOSPITAL_SinkHelper : __M_HOSPITAL
+    {
+        public __M_HOSPITAL_PropertyChangedEventHandler m_PropertyChangedDelegate;
+        public int m_dwCookie;
+
+        public void PropertyChanged(ref string a)
+        {
+            if (this.m_PropertyChangedDelegate != null)
+            {
+                this.m_PropertyChangedDelegate(ref a);
+            }
+        }
+
+        internal __M_HOSPITAL_SinkHelper()
+        {
+            this.m_dwCookie = 0;
+            this.m_PropertyChangedDelegate = null;
+        }
+    }
+}
