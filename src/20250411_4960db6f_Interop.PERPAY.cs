@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using TELTANORKernel;
+using QSSKernel;
 
 namespace PERPAY
 {
@@ -266,12 +266,12 @@ namespace PERPAY
 
 		[DispId(1745027074)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+		void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
 
 		[DispId(1745027074)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		TELTANORDictionary get_ExtraData();
+		QSSDictionary get_ExtraData();
 
 		[DispId(1745027073)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

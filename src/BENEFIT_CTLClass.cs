@@ -55,11 +55,11 @@ namespace PERPAY
 
       [global::System.Runtime.InteropServices.DispId(1745027076)]
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-      public virtual extern void @set_ExtraData([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::TELTANORKernel.TELTANORDictionary value);
+      public virtual extern void @set_ExtraData([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::QSSKernel.QSSDictionary value);
       [global::System.Runtime.InteropServices.DispId(1745027076)]
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
       [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-      public virtual extern global::TELTANORKernel.TELTANORDictionary @get_ExtraData();
+      public virtual extern global::QSSKernel.QSSDictionary @get_ExtraData();
 
       [global::System.Runtime.InteropServices.DispId(1745027075)]
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

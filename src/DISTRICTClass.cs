@@ -78,13 +78,13 @@ namespace PERPAY
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(1745027088)]
-        public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary value);
+        public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary value);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(1745027088)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]

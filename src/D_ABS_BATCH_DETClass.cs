@@ -3,7 +3,7 @@ namespace PERPAY
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System;
-    using TELTANORKernel;
+    using QSSKernel;
 
     [ComImport, Guid("4D6E5E8C-0D6A-44FB-97C2-24D7C1BCDDBB")]
     [ClassInterface(ClassInterfaceType.None)]
@@ -127,10 +127,10 @@ namespace PERPAY
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x68030002)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern TELTANORDictionary get_ExtraData();
+        public virtual extern QSSDictionary get_ExtraData();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x68030002)]
-        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref QSSDictionary p0);
         [DispId(0x68030001)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_IsEmpty([In, Out] ref bool p0);

@@ -3,7 +3,7 @@ namespace PERPAY
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System;
-    using TELTANORKernel;
+    using QSSKernel;
 
     [Guid("8C82987D-598E-4C02-95A2-9E9F368214D7"), ComImport, ComSourceInterfaces("PERPAY.__D_ABT_CAT_MAP\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class D_ABT_CAT_MAPClass : _D_ABT_CAT_MAP, D_ABT_CAT_MAP, __D_ABT_CAT_MAP_Event
@@ -43,10 +43,10 @@ namespace PERPAY
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x68030002)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern TELTANORDictionary get_ExtraData();
+        public virtual extern QSSDictionary get_ExtraData();
         [DispId(0x68030002)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030001)]
         public virtual extern void set_IsEmpty([In, Out] ref bool p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030001)]

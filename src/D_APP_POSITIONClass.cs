@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using TELTANORKernel;
+using QSSKernel;
 
 namespace PERPAY
 {
@@ -67,10 +67,10 @@ namespace PERPAY
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1745027098)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern TELTANORDictionary get_ExtraData();
+        public virtual extern QSSDictionary get_ExtraData();
         [DispId(1745027098)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary pRetVal);
+        public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref QSSDictionary pRetVal);
         [DispId(1745027097)]
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

@@ -5,7 +5,7 @@ namespace PERPAY
     using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
-    using TELTANORDictionary = global::TELTANORKernel.TELTANORDictionary;
+    using QSSDictionary = global::QSSKernel.QSSDictionary;
     
     /// <summary>
     /// Because of ComImport and the Guid, `new D_EMP_ABT_LEAVEClass()` creates the COM object for
@@ -327,19 +327,19 @@ namespace PERPAY
         public virtual extern int get_EalSsn0();
 
         /// <summary>
-        /// ExtraData crosses as a COM interface pointer to a TELTANORDictionary, so the caller and
+        /// ExtraData crosses as a COM interface pointer to a QSSDictionary, so the caller and
         /// the component end up holding the same dictionary object, not separate ones.
         /// </summary>
         [DispId(1745027074)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
 
         [DispId(1745027074)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORDictionary get_ExtraData();
+        public virtual extern QSSDictionary get_ExtraData();
 
         /// <summary>
         /// IsEmpty is an ordinary read/write bool on the component. Nothing in this class sets it

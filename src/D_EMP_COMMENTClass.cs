@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using TELTANORKernel;
+using QSSKernel;
 
 namespace PERPAY
 {
@@ -100,13 +100,13 @@ namespace PERPAY
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[DispId(1745027079)]
-		public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+		public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
 
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[DispId(1745027079)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern TELTANORDictionary get_ExtraData();
+		public virtual extern QSSDictionary get_ExtraData();
 
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
 		[SpecialName]

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using TELTANORKernel;
+using QSSKernel;
 
 namespace PERPAY;
 
@@ -105,7 +105,7 @@ public class D_EMP_DEGREEClass : _D_EMP_DEGREE, D_EMP_DEGREE, __D_EMP_DEGREE_Eve
 		set; }
 
 	[global::System.Runtime.InteropServices.DispId(1745027080)]
-	public virtual extern TELTANORDictionary ExtraData { [return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.Interface)]
+	public virtual extern QSSDictionary ExtraData { [return: global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.Interface)]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.InteropServices.DispId(1745027080)]
 		[System.Runtime.CompilerServices.SpecialName]

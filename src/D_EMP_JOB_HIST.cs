@@ -4,7 +4,7 @@ namespace PERPAY
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using TELTANORKernel;
+    using QSSKernel;
     
     
     [CompilerGenerated()]
@@ -127,7 +127,7 @@ namespace PERPAY
         // The member's id.
         [DispId(1745027093)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORDictionary ExtraData
+        QSSDictionary ExtraData
         {
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

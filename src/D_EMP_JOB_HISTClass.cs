@@ -3,7 +3,7 @@ namespace PERPAY
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using TELTANORKernel;
+    using QSSKernel;
     
     
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -131,14 +131,14 @@ namespace PERPAY
         [DispId(1745027093)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
-        public virtual extern void set_ExtraData([In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
         
         // The member's id.
         [DispId(1745027093)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORDictionary get_ExtraData();
+        public virtual extern QSSDictionary get_ExtraData();
         
         // The member's id.
         [DispId(1745027092)]

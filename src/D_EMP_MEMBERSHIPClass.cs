@@ -11,7 +11,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using TELTANORKernel;
+using QSSKernel;
 
 namespace PERPAY
 {
@@ -35,7 +35,7 @@ namespace PERPAY
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(1745027097)]
-        public virtual extern void set_ExtraData([param: In] [param: Out] [param: MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([param: In] [param: Out] [param: MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
         /// <summary>
         /// Returns a wrapper for the dictionary interface pointer the COM object hands back, and a
         /// null pointer arrives as null. The matching setter passes an interface reference rather
@@ -45,7 +45,7 @@ namespace PERPAY
         [SpecialName]
         [DispId(1745027097)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORDictionary get_ExtraData();
+        public virtual extern QSSDictionary get_ExtraData();
 
         //
         // Summary:

@@ -94,13 +94,13 @@ namespace PERPAY
         [System.Runtime.CompilerServices.MethodImplAttribute(
             System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public extern virtual void set_ExtraData(
-            [System.Runtime.InteropServices.In][System.Runtime.InteropServices.Out][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+            [System.Runtime.InteropServices.In][System.Runtime.InteropServices.Out][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
 
         [System.Runtime.InteropServices.DispIdAttribute(0x68060007)]
         [System.Runtime.CompilerServices.MethodImplAttribute(
             System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public extern virtual TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public extern virtual QSSKernel.QSSDictionary get_ExtraData();
 
         [System.Runtime.InteropServices.DispIdAttribute(0x68060006)]
         [System.Runtime.CompilerServices.MethodImplAttribute(

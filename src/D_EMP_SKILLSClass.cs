@@ -102,12 +102,12 @@ namespace PERPAY
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void set_ExtraData(
             [In, Out, MarshalAs(UnmanagedType.Interface)] 
-            ref TELTANORKernel.TELTANORDictionary p0);
+            ref QSSKernel.QSSDictionary p0);
 
         [DispId(0x68060005)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
 
         [DispId(0x68060004)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

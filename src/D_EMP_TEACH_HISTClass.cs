@@ -35,10 +35,10 @@ namespace PERPAY
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string get_Dist();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(0x68030009)]
-        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref TELTANORKernel.TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref QSSKernel.QSSDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, DispId(0x68030009)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030008), SpecialName]
         public virtual extern void set_GradeHi([MarshalAs(UnmanagedType.BStr), In, Out] ref string p0);
         [SpecialName, DispId(0x68030008), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -79,13 +79,13 @@ namespace PERPAY
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(1745027078)]
-        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface)] [In] [Out] ref TELTANORKernel.TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface)] [In] [Out] ref QSSKernel.QSSDictionary p0);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(1745027078)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using TELTANORKernel;
+using QSSKernel;
 
 namespace PERPAY
 {
@@ -112,12 +112,12 @@ namespace PERPAY
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027074)]
-		public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary pRHS);
+		public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref QSSDictionary pRHS);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027074)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern TELTANORDictionary get_ExtraData();
+		public virtual extern QSSDictionary get_ExtraData();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027073)]

@@ -2,7 +2,7 @@ namespace PERPAY {
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using TELTANORKernel;
+    using QSSKernel;
   
     
     [ClassInterface(ClassInterfaceType.None)]
@@ -520,13 +520,13 @@ namespace PERPAY {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(1745027074)]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(1745027074)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORDictionary get_ExtraData();
+        public virtual extern QSSDictionary get_ExtraData();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]

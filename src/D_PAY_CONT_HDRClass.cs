@@ -10,9 +10,9 @@ namespace PERPAY
 	public class D_PAY_CONT_HDRClass : _D_PAY_CONT_HDR, D_PAY_CONT_HDR, __D_PAY_CONT_HDR_Event
 	{
 		[SpecialName, DispId(0x6803031C), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+		public virtual extern QSSKernel.QSSDictionary get_ExtraData();
 		[DispId(0x6803031C), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-		public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref TELTANORKernel.TELTANORDictionary p0);
+		public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref QSSKernel.QSSDictionary p0);
 		[SpecialName, DispId(0x6803031B), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Currency)]
 		public virtual extern decimal get_HAdjPaid();
 		[DispId(0x6803031B), MethodImpl(MethodImplOptions.InternalCall), SpecialName]

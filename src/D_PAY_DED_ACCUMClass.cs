@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using TELTANORKernel;
+using QSSKernel;
 
 namespace PERPAY
 {
@@ -13,7 +13,7 @@ namespace PERPAY
     public class D_PAY_DED_ACCUMClass : _D_PAY_DED_ACCUM, D_PAY_DED_ACCUM, __D_PAY_DED_ACCUM_Event
     {
         [DispId(1745027089)]
-        public virtual extern TELTANORDictionary ExtraData
+        public virtual extern QSSDictionary ExtraData
         {
             [param: MarshalAs(UnmanagedType.Interface)]
             [param: In,

@@ -212,11 +212,11 @@ namespace PERPAY
 		public virtual extern string get_EobYearNo();
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027074)]
-		public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface)] [In] [Out] ref TELTANORKernel.TELTANORDictionary p0);
+		public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface)] [In] [Out] ref QSSKernel.QSSDictionary p0);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027074)]
 		[return : MarshalAs(UnmanagedType.Interface)]
-		public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+		public virtual extern QSSKernel.QSSDictionary get_ExtraData();
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027073)]
 		public virtual extern void set_IsEmpty([In] [Out] ref bool p0);

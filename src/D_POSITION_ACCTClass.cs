@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using TELTANORKernel;
+using QSSKernel;
 
 namespace PERPAY
 {
@@ -45,9 +45,9 @@ public class D_POSITION_ACCTClass : _D_POSITION_ACCT, D_POSITION_ACCT, __D_POSIT
 		public virtual extern void set_Dist([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[DispId(0x68030005)]
-		public virtual extern TELTANORDictionary get_ExtraData();
+		public virtual extern QSSDictionary get_ExtraData();
 		[DispId(0x68030005)]
-		public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+		public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
 		[DispId(0x68030004)]
 		public virtual extern bool get_IsEmpty();
 		[DispId(0x68030004)]

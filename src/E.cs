@@ -30,10 +30,10 @@ namespace PERPAY
         /// it assigns an interface reference.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6800000F)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6800000F)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
         /// <summary>
         /// System.Boolean on a COM interface marshals as VARIANT_BOOL by default, with true as -1
         /// and false as 0. On the way back any nonzero value becomes true.
@@ -236,11 +236,11 @@ namespace PERPAY
         /// reference.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68000009)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         [DispId(0x68000009)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
         /// <summary>
         /// FieldValue is an indexed property. The index comes first and the new value last,
         /// matching COM's rule that a property put passes the value as its final argument. This

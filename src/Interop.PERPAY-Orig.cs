@@ -3,7 +3,7 @@ namespace PERPAY
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using TELTANORKernel;
+    using QSSKernel;
 
     [ComImport, Guid("1EED90AF-4AEE-4DD6-94FC-45E92CEC6FAF"), TypeLibType(4304)]
     public interface _M_ABS_BATCH_HDR
@@ -69,10 +69,10 @@ namespace PERPAY
         string get_DiNo();
 
         [DispId(1745027081)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
         [DispId(1745027081)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORDictionary get_ExtraData();
+        QSSDictionary get_ExtraData();
 
         [DispId(1745027080)]
         void set_InUse([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);

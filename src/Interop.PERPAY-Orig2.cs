@@ -3,7 +3,7 @@ namespace PERPAY
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using TELTANORKernel;
+    using QSSKernel;
 
     [ComImport, Guid("F1BC9D87-60C8-4BB0-ABEE-66D4ABCCB643"), TypeLibType(4304)]
     public interface _M_ABS_REASON
@@ -37,10 +37,10 @@ namespace PERPAY
         string get_Dist();
 
         [DispId(1745027078)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
         [DispId(1745027078)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORDictionary get_ExtraData();
+        QSSDictionary get_ExtraData();
 
         [DispId(1745027077)]
         void set_Index1([In, Out] ref int p0);

@@ -144,7 +144,7 @@ namespace PERPAY
         /// refers to that one.
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027089)]
-        void set_ExtraData([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.Out, System.Runtime.InteropServices.In] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface), System.Runtime.InteropServices.Out, System.Runtime.InteropServices.In] ref QSSKernel.QSSDictionary p0);
 
         /// <summary>
         /// The result is a runtime callable wrapper. It keeps a COM reference on the dictionary
@@ -152,7 +152,7 @@ namespace PERPAY
         /// </summary>
         [System.Runtime.InteropServices.DispId(1745027089)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
 
         [System.Runtime.InteropServices.DispId(1745027088)]
         void set_Flag(

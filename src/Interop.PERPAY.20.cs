@@ -74,14 +74,14 @@ namespace PERPAY
         [global::System.Runtime.InteropServices.DispIdAttribute(1745027083)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern global::TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public virtual extern global::QSSKernel.QSSDictionary get_ExtraData();
         [global::System.Runtime.InteropServices.DispIdAttribute(1745027083)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void set_ExtraData(
                         [global::System.Runtime.InteropServices.InAttribute()]
                         [global::System.Runtime.InteropServices.OutAttribute()]
                         [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] 
-                        ref global::TELTANORKernel.TELTANORDictionary p0);
+                        ref global::QSSKernel.QSSDictionary p0);
         [global::System.Runtime.InteropServices.DispIdAttribute(1745027082)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool get_IsEmpty();

@@ -259,13 +259,13 @@ namespace PERPAY
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(1745027074)]
-        public extern virtual void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        public extern virtual void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
 
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(1745027074)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public extern virtual TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public extern virtual QSSKernel.QSSDictionary get_ExtraData();
 
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [SpecialName]

@@ -15,13 +15,13 @@ namespace PERPAY {
         [System.Runtime.InteropServices.DispIdAttribute(1745027087)]
         [SpecialNameAttribute()]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        public virtual extern void set_ExtraData([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027087)]
         [SpecialNameAttribute()]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
         
         [System.Runtime.InteropServices.DispIdAttribute(1745027086)]
         [SpecialNameAttribute()]

@@ -144,7 +144,7 @@ namespace PERPAY
         public virtual extern string EvalSchedule { [DispId(1745027126), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745027126), MethodImpl(MethodImplOptions.InternalCall)][param: In, Out, MarshalAs(UnmanagedType.BStr)] set; }
 
         [DispId(1745027125)]
-        public virtual extern TELTANORKernel.TELTANORDictionary ExtraData { [DispId(1745027125), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027125), MethodImpl(MethodImplOptions.InternalCall)][param: In, Out, MarshalAs(UnmanagedType.Interface)] set; }
+        public virtual extern QSSKernel.QSSDictionary ExtraData { [DispId(1745027125), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)] get; [DispId(1745027125), MethodImpl(MethodImplOptions.InternalCall)][param: In, Out, MarshalAs(UnmanagedType.Interface)] set; }
 
         [DispId(1745027124)]
         public virtual extern string FrozenPlacement { [DispId(1745027124), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1745027124), MethodImpl(MethodImplOptions.InternalCall)][param: In, Out, MarshalAs(UnmanagedType.BStr)] set; }

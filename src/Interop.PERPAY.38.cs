@@ -221,12 +221,12 @@ namespace PERPAY
         
         [DispIdAttribute(1745027074)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        public virtual extern void set_ExtraData([InAttribute, OutAttribute] [MarshalAsAttribute(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([InAttribute, OutAttribute] [MarshalAsAttribute(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         
         [DispIdAttribute(1745027074)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
-        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
         
         [DispIdAttribute(1745027073)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]

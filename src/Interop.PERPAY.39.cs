@@ -48,12 +48,12 @@ namespace PERPAY
         
         [DispIdAttribute(1745027076)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        public virtual extern void set_ExtraData([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         
         [DispIdAttribute(1745027076)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
         
         [DispIdAttribute(1745027075)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -173,12 +173,12 @@ namespace PERPAY
         
         [DispIdAttribute(1745027084)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        public virtual extern void set_ExtraData([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         
         [DispIdAttribute(1745027084)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
         
         [DispIdAttribute(1745027083)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]

@@ -15,12 +15,12 @@ namespace PERPAY
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(0x68030008)]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x68030008)]
-        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(0x68030007)]

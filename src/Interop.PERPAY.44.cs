@@ -30,7 +30,7 @@ namespace PERPAY
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[SpecialName]
 		[DispId(1745027115)]
-		public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+		public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
 
 		/// <summary>
 		/// The returned dictionary is a runtime-callable wrapper around the native object's
@@ -41,7 +41,7 @@ namespace PERPAY
 		[SpecialName]
 		[DispId(1745027115)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+		public virtual extern QSSKernel.QSSDictionary get_ExtraData();
 
 		/// <summary>
 		/// The runtime converts the bool to the COM boolean form on the way in and back on the way

@@ -9,11 +9,11 @@ namespace PERPAY
 	{
 		[DispId(1745027082)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+		public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
 		[DispId(1745027082)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+		public virtual extern QSSKernel.QSSDictionary get_ExtraData();
 		[DispId(1745027081)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void set_FteAllowed([In][Out] ref int Index, [In][Out][MarshalAs(UnmanagedType.Currency)] ref decimal p1);
@@ -134,11 +134,11 @@ namespace PERPAY
 		public virtual extern string get_Dist();
 		[DispId(1745027076)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+		public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
 		[DispId(1745027076)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+		public virtual extern QSSKernel.QSSDictionary get_ExtraData();
 		[DispId(1745027075)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void set_IsEmpty([In][Out] ref bool p0);

@@ -9,10 +9,10 @@ namespace PERPAY
     public class M_PAYROLL_PROFLEClass : _M_PAYROLL_PROFLE, M_PAYROLL_PROFLE, __M_PAYROLL_PROFLE_Event
     {
         [DispId(0x68030016), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         [DispId(0x68030016), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
         [DispId(0x68030015), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_IsEmpty([In, Out] ref bool p0);
         [DispId(0x68030015), MethodImpl(MethodImplOptions.InternalCall), SpecialName]

@@ -9,11 +9,11 @@ namespace PERPAY {
 		[global::System.Runtime.InteropServices.DispId(1745027093)]
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
 		[global::System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern global::TELTANORKernel.TELTANORDictionary get_ExtraData();
+		public virtual extern global::QSSKernel.QSSDictionary get_ExtraData();
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.InteropServices.DispId(1745027093)]
 		[global::System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern void set_ExtraData([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface), global::System.Runtime.InteropServices.InAttribute(), global::System.Runtime.InteropServices.OutAttribute()] ref global::TELTANORKernel.TELTANORDictionary p0);
+		public virtual extern void set_ExtraData([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface), global::System.Runtime.InteropServices.InAttribute(), global::System.Runtime.InteropServices.OutAttribute()] ref global::QSSKernel.QSSDictionary p0);
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.InteropServices.DispId(1745027092)]
@@ -274,11 +274,11 @@ namespace PERPAY {
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
 		[global::System.Runtime.InteropServices.DispId(1745027077)]
 		[global::System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern global::TELTANORKernel.TELTANORDictionary get_ExtraData();
+		public virtual extern global::QSSKernel.QSSDictionary get_ExtraData();
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.InteropServices.DispId(1745027077)]
 		[global::System.Runtime.CompilerServices.SpecialNameAttribute()]
-		public virtual extern void set_ExtraData([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface), global::System.Runtime.InteropServices.InAttribute(), global::System.Runtime.InteropServices.OutAttribute()] ref global::TELTANORKernel.TELTANORDictionary p0);
+		public virtual extern void set_ExtraData([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface), global::System.Runtime.InteropServices.InAttribute(), global::System.Runtime.InteropServices.OutAttribute()] ref global::QSSKernel.QSSDictionary p0);
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[global::System.Runtime.InteropServices.DispId(1745027076)]

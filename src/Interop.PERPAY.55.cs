@@ -14,7 +14,7 @@ namespace PERPAY
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000), SpecialName]
         public virtual extern void let_Tag([In, Out, MarshalAs(UnmanagedType.Struct)] ref object p0);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x6803000a)]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030009), SpecialName]
         public virtual extern void set_IsEmpty([In, Out] ref bool p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030008), SpecialName]
@@ -37,7 +37,7 @@ namespace PERPAY
         public virtual extern void set_Tag([In, Out, MarshalAs(UnmanagedType.Struct)] ref object p0);
 
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x6803000a)][return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030009), SpecialName]
         public virtual extern bool get_IsEmpty();
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030008)][return: MarshalAs(UnmanagedType.BStr)]
@@ -70,7 +70,7 @@ namespace PERPAY
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000), SpecialName]
         public virtual extern void let_Tag([In, Out, MarshalAs(UnmanagedType.Struct)] ref object p0);
         [SpecialName, DispId(0x68030009), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030008)]
         public virtual extern void set_IsEmpty([In, Out] ref bool p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030007), SpecialName]
@@ -91,7 +91,7 @@ namespace PERPAY
         public virtual extern void set_Tag([In, Out, MarshalAs(UnmanagedType.Struct)] ref object p0);
 
         [SpecialName, DispId(0x68030009), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030008)]
         public virtual extern bool get_IsEmpty();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030007), SpecialName]

@@ -366,7 +366,7 @@ namespace PERPAY {
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(1745027140)]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         
         /// <summary>
         /// The returned interface pointer is wrapped in a runtime-callable wrapper. When the COM
@@ -376,7 +376,7 @@ namespace PERPAY {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(1745027140)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(1745027139)]

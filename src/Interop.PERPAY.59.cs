@@ -43,12 +43,12 @@ namespace PERPAY
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027090)]
-		public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+		public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027090)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern  TELTANORKernel.TELTANORDictionary get_ExtraData();
+		public virtual extern  QSSKernel.QSSDictionary get_ExtraData();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027089)]

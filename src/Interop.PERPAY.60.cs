@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using TELTANORKernel;
+using QSSKernel;
 
 namespace PERPAY
 {
@@ -583,13 +583,13 @@ namespace PERPAY
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[DispId(1745027076)]
-		void set_ExtraData([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+		void set_ExtraData([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[DispId(1745027076)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		TELTANORDictionary get_ExtraData();
+		QSSDictionary get_ExtraData();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]

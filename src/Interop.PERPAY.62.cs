@@ -146,11 +146,11 @@ namespace PERPAY
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.CompilerServices.SpecialName(), System.Runtime.InteropServices.DispId(1745027074)]
-		void set_ExtraData([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary value);
+		void set_ExtraData([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref QSSKernel.QSSDictionary value);
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.CompilerServices.SpecialName(), System.Runtime.InteropServices.DispId(1745027074)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		TELTANORKernel.TELTANORDictionary get_ExtraData();
+		QSSKernel.QSSDictionary get_ExtraData();
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.CompilerServices.SpecialName(), System.Runtime.InteropServices.DispId(1745027073)]

@@ -10,7 +10,7 @@ namespace PERPAY
     using System.Runtime.InteropServices;
     using System;
     using System.Security;
-    using TELTANORKernel;
+    using QSSKernel;
 
     /// <summary>
     /// FDual exposes the members both through the vtable and through IDispatch. With ComImport, the
@@ -186,10 +186,10 @@ namespace PERPAY
         /// share the same dictionary rather than exchanging its contents.
         /// </summary>
         [DispId(0x68030002)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
         [DispId(0x68030002)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORDictionary get_ExtraData();
+        QSSDictionary get_ExtraData();
         /// <summary>
         /// In a COM interface, bool marshals as VARIANT_BOOL by default, where true is -1 and false
         /// is 0.

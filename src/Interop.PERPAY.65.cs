@@ -109,10 +109,10 @@ namespace PERPAY
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_ExperienceType();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68040039), SpecialName]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68040039), SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68040038), SpecialName]
         void set_FteMultiplier([In, Out, MarshalAs(UnmanagedType.Currency)] ref decimal p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68040038), SpecialName]

@@ -10,14 +10,14 @@ namespace PERPAY
         [global::System.Runtime.InteropServices.DispId(1745027088)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.CompilerServices.SpecialName]
-        void set_ExtraData([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::QSSKernel.QSSDictionary p0);
         
         /// <summary>get_ExtraData</summary>
         [global::System.Runtime.InteropServices.DispId(1745027088)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.CompilerServices.SpecialName]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        global::TELTANORKernel.TELTANORDictionary get_ExtraData();
+        global::QSSKernel.QSSDictionary get_ExtraData();
         
         /// <summary>set_IsEmpty</summary>
         [global::System.Runtime.InteropServices.DispId(1745027087)]
@@ -349,14 +349,14 @@ namespace PERPAY
         [global::System.Runtime.InteropServices.DispId(1745027079)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.CompilerServices.SpecialName]
-        void set_ExtraData([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::QSSKernel.QSSDictionary p0);
         
         /// <summary>get_ExtraData</summary>
         [global::System.Runtime.InteropServices.DispId(1745027079)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.CompilerServices.SpecialName]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        global::TELTANORKernel.TELTANORDictionary get_ExtraData();
+        global::QSSKernel.QSSDictionary get_ExtraData();
         
         /// <summary>set_IsEmpty</summary>
         [global::System.Runtime.InteropServices.DispId(1745027078)]

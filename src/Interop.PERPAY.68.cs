@@ -124,13 +124,13 @@ namespace PERPAY
         [DispId(1745027076)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
-        void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref QSSKernel.QSSDictionary p0);
 
         [DispId(1745027076)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [SpecialName]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
 
         [DispId(1745027075)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -323,13 +323,13 @@ namespace PERPAY
         [DispId(1745027074)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
-        void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([MarshalAs(UnmanagedType.Interface), In, Out] ref QSSKernel.QSSDictionary p0);
 
         [DispId(1745027074)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [SpecialName]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
 
         [DispId(1745027073)]
         [MethodImpl(MethodImplOptions.InternalCall)]

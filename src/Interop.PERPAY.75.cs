@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using TELTANORKernel;
+using QSSKernel;
 
 namespace PERPAY
 {
@@ -113,11 +113,11 @@ namespace PERPAY
 
         [DispId(0x68030003)]
         void set_ExtraData(
-            [In, MarshalAs(UnmanagedType.Interface), Out] ref TELTANORDictionary p0);
+            [In, MarshalAs(UnmanagedType.Interface), Out] ref QSSDictionary p0);
 
         [DispId(0x68030003)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORDictionary get_ExtraData();
+        QSSDictionary get_ExtraData();
 
         [DispId(0x68030002)]
         void set_Filler([In, MarshalAs(UnmanagedType.BStr), Out] ref string p0);
@@ -238,11 +238,11 @@ namespace PERPAY
 
         [DispId(0x68030002)]
         void set_ExtraData(
-            [In, MarshalAs(UnmanagedType.Interface), Out] ref TELTANORDictionary p0);
+            [In, MarshalAs(UnmanagedType.Interface), Out] ref QSSDictionary p0);
 
         [DispId(0x68030002)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORDictionary get_ExtraData();
+        QSSDictionary get_ExtraData();
 
         [DispId(0x68030001)]
         void set_IsEmpty([In, Out] ref bool p0);

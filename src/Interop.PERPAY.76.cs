@@ -12,13 +12,13 @@ namespace PERPAY
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[DispId(1745027106)]
-		void set_ExtraData([MarshalAs(UnmanagedType.Interface)] [In] [Out] ref TELTANORKernel.TELTANORDictionary p0);
+		void set_ExtraData([MarshalAs(UnmanagedType.Interface)] [In] [Out] ref QSSKernel.QSSDictionary p0);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[DispId(1745027106)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		TELTANORKernel.TELTANORDictionary get_ExtraData();
+		QSSKernel.QSSDictionary get_ExtraData();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]

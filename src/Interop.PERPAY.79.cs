@@ -8,11 +8,11 @@ namespace PERPAY
     public interface _D_PC_CELL_VALUE
     {
         [DispId(1745027096), MethodImpl(MethodImplOptions.InternalCall)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary RHS);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary RHS);
 
         [DispId(1745027096), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
 
         [DispId(1745027095), MethodImpl(MethodImplOptions.InternalCall)]
         void set_IsEmpty([In, Out] ref bool RHS);

@@ -333,7 +333,7 @@ public interface _D_PC_POSITION
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [SpecialName]
 	[DispId(0x6803002a)]
-    void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+    void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
     /// <summary>
     /// Returns a runtime-callable wrapper around the COM object. The underlying object stays
     /// referenced while the wrapper is reachable or until Marshal.ReleaseComObject is called on it.
@@ -342,7 +342,7 @@ public interface _D_PC_POSITION
     [SpecialName]
     [return: MarshalAs(UnmanagedType.Interface)]
     [DispId(0x6803002a)]
-    TELTANORKernel.TELTANORDictionary get_ExtraData();
+    QSSKernel.QSSDictionary get_ExtraData();
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [SpecialName]
     [DispId(0x68030029)]

@@ -48,12 +48,12 @@ namespace PERPAY
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1745027096)]
         void set_ExtraData(
-                        [MarshalAs(UnmanagedType.Interface)] [In, Out] ref TELTANORKernel.TELTANORDictionary p0);
+                        [MarshalAs(UnmanagedType.Interface)] [In, Out] ref QSSKernel.QSSDictionary p0);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1745027096)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1745027095)]

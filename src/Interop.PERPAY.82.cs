@@ -103,10 +103,10 @@ namespace PERPAY
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68410027)]
         DateTime get_EffectiveDate([In, Out] ref int Index);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68410026)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68410026)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68410025)]
         void set_FaCutoffDate([In, Out] ref DateTime p0);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68410025)]

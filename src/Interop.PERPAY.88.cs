@@ -112,7 +112,7 @@ namespace PERPAY
                 [System.Runtime.InteropServices.InAttribute()]
                 [System.Runtime.InteropServices.OutAttribute()]
                 [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-                ref TELTANORKernel.TELTANORDictionary p0);
+                ref QSSKernel.QSSDictionary p0);
 
         /// <summary>
         /// The interface pointer comes back inside a runtime-callable wrapper. The COM object
@@ -122,7 +122,7 @@ namespace PERPAY
         [System.Runtime.InteropServices.DispIdAttribute(1745027076)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
 
         /// <summary>
         /// IsEmpty is writable as well as readable. A bool crosses as a VARIANT_BOOL, where true is
@@ -331,7 +331,7 @@ namespace PERPAY
                 [System.Runtime.InteropServices.InAttribute()]
                 [System.Runtime.InteropServices.OutAttribute()]
                 [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-                ref TELTANORKernel.TELTANORDictionary p0);
+                ref QSSKernel.QSSDictionary p0);
 
         /// <summary>
         /// The runtime keeps one wrapper per underlying COM object identity. Two results of this
@@ -340,7 +340,7 @@ namespace PERPAY
         [System.Runtime.InteropServices.DispIdAttribute(1745027076)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
 
         [System.Runtime.InteropServices.DispIdAttribute(1745027075)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -535,12 +535,12 @@ namespace PERPAY
                 [System.Runtime.InteropServices.InAttribute()]
                 [System.Runtime.InteropServices.OutAttribute()]
                 [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
-                ref TELTANORKernel.TELTANORDictionary p0);
+                ref QSSKernel.QSSDictionary p0);
 
         [System.Runtime.InteropServices.DispIdAttribute(1745027076)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
 
         [System.Runtime.InteropServices.DispIdAttribute(1745027075)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

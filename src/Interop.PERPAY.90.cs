@@ -26,10 +26,10 @@ namespace PERPAY
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_DiNo();
         [DispId(0x68030005), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         [DispId(0x68030005), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
         [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         void set_IsEmpty([In, Out] ref bool p0);
         [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
@@ -85,10 +85,10 @@ namespace PERPAY
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_code();
         [DispId(0x68030007), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         [DispId(0x68030007), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
         [DispId(0x68030006), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         void set_IsEmpty([In, Out] ref bool p0);
         [DispId(0x68030006), MethodImpl(MethodImplOptions.InternalCall), SpecialName]

@@ -43,11 +43,11 @@ namespace PERPAY
         string get_DiNo();
 
         [System.Runtime.InteropServices.DispId((int)(0x68030005))]
-        void set_ExtraData([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
 
         [System.Runtime.InteropServices.DispId((int)(0x68030005))]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
 
         [System.Runtime.InteropServices.DispId((int)(0x68030004))]
         void set_IsEmpty(ref bool p0);
@@ -105,11 +105,11 @@ namespace PERPAY
     {
 
         [System.Runtime.InteropServices.DispId((int)(0x6803000A))]
-        void set_ExtraData([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
 
         [System.Runtime.InteropServices.DispId((int)(0x6803000A))]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
 
         [System.Runtime.InteropServices.DispId((int)(0x68030009))]
         void set_IsEmpty(ref bool p0);

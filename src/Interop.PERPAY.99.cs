@@ -10,13 +10,13 @@ namespace PERPAY {
         [DispIdAttribute(1745027097)]
         [SpecialNameAttribute()]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        void set_ExtraData([InAttribute()] [OutAttribute()] [MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([InAttribute()] [OutAttribute()] [MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
 
         [DispIdAttribute(1745027097)]
         [SpecialNameAttribute()]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
         
         [DispIdAttribute(1745027096)]
         [SpecialNameAttribute()]

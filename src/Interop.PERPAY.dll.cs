@@ -178,10 +178,10 @@ namespace PERPAY
 		[global::System.Runtime.InteropServices.DispId(1745027074)]
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		public virtual extern global::TELTANORKernel.TELTANORDictionary get_ExtraData();
+		public virtual extern global::QSSKernel.QSSDictionary get_ExtraData();
 		[global::System.Runtime.InteropServices.DispId(1745027074)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		public virtual extern void set_ExtraData([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.Out][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::TELTANORKernel.TELTANORDictionary p0);
+		public virtual extern void set_ExtraData([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.Out][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::QSSKernel.QSSDictionary p0);
 		[global::System.Runtime.InteropServices.DispId(1745027073)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern bool get_IsEmpty();

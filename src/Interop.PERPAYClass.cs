@@ -16,13 +16,13 @@ namespace PERPAY
     [DispId(1745027093)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [SpecialName]
-    public virtual extern void set_ExtraData([In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+    public virtual extern void set_ExtraData([In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [SpecialName]
     [return: MarshalAs(UnmanagedType.Interface)]
     [DispId(1745027093)]
-    public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+    public virtual extern QSSKernel.QSSDictionary get_ExtraData();
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [SpecialName]

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using TELTANORKernel;
+using QSSKernel;
 
 namespace PERPAY
 {
@@ -12,11 +12,11 @@ namespace PERPAY
     {
         [DispId(1745027089)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void set_ExtraData([In] [MarshalAs(UnmanagedType.Interface)] [Out] ref TELTANORDictionary value);
+        void set_ExtraData([In] [MarshalAs(UnmanagedType.Interface)] [Out] ref QSSDictionary value);
         [DispId(1745027089)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        TELTANORDictionary get_ExtraData();
+        QSSDictionary get_ExtraData();
         [DispId(1745027088)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void set_IsEmpty([In] [Out] ref bool value);

@@ -49,10 +49,10 @@ namespace PERPAY
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_DiNo();
         [SpecialName, DispId(0x68030007)]
-        void set_ExtraData([Out, In, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([Out, In, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         [SpecialName, DispId(0x68030007)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
         [SpecialName, DispId(0x68030006)]
         void set_Filler2([Out, In, MarshalAs(UnmanagedType.BStr)] ref string p0);
         [SpecialName, DispId(0x68030006)]
@@ -105,10 +105,10 @@ namespace PERPAY
     public class PHST_M_DI_SSNClass : _PHST_M_DI_SSN, PHST_M_DI_SSN, __PHST_M_DI_SSN_Event
     {
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030007)]
-        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), Out, In] ref TELTANORKernel.TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface), Out, In] ref QSSKernel.QSSDictionary p0);
         [DispId(0x68030007), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
         [DispId(0x68030006), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_IsEmpty([Out, In] ref bool p0);
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030006)]
@@ -163,10 +163,10 @@ namespace PERPAY
     public interface _PHST_M_DI_SSN
     {
         [DispId(0x68030007), SpecialName]
-        void set_ExtraData([Out, In, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([Out, In, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         [DispId(0x68030007), SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
         [DispId(0x68030006), SpecialName]
         void set_IsEmpty([Out, In] ref bool p0);
         [DispId(0x68030006), SpecialName]
@@ -247,10 +247,10 @@ namespace PERPAY
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string get_DiNo();
         [SpecialName, DispId(0x68030007), MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_ExtraData([Out, In, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([Out, In, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         [DispId(0x68030007), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
         [DispId(0x68030006), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         public virtual extern void set_Filler2([Out, In, MarshalAs(UnmanagedType.BStr)] ref string p0);
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030006)]

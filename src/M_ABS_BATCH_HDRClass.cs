@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using TELTANORKernel;
+using QSSKernel;
 
 namespace PERPAY
 {
@@ -57,10 +57,10 @@ namespace PERPAY
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string get_DiNo();
 		[DispId(1745027081)]
-		public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+		public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
 		[DispId(1745027081)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern TELTANORDictionary get_ExtraData();
+		public virtual extern QSSDictionary get_ExtraData();
 		[DispId(1745027080)]
 		public virtual extern void set_InUse([In][Out][MarshalAs(UnmanagedType.BStr)] ref string p0);
 		[DispId(1745027080)]

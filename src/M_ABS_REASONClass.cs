@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using TELTANORKernel;
+using QSSKernel;
 
 namespace PERPAY
 {
@@ -31,10 +31,10 @@ namespace PERPAY
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string get_Dist();
 		[DispId(1745027078)]
-		public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+		public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
 		[DispId(1745027078)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		public virtual extern TELTANORDictionary get_ExtraData();
+		public virtual extern QSSDictionary get_ExtraData();
 		[DispId(1745027077)]
 		public virtual extern void set_Index1([In][Out] ref int p0);
 		[DispId(1745027077)]

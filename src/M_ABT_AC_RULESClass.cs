@@ -223,12 +223,12 @@ namespace PERPAY
         [global::System.Runtime.CompilerServices.SpecialName]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public extern virtual TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public extern virtual QSSKernel.QSSDictionary get_ExtraData();
         
         [global::System.Runtime.InteropServices.DispId(1745027074)]
         [global::System.Runtime.CompilerServices.SpecialName]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public extern virtual void set_ExtraData([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref TELTANORKernel.TELTANORDictionary p0);
+        public extern virtual void set_ExtraData([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref QSSKernel.QSSDictionary p0);
         
         [global::System.Runtime.InteropServices.DispId(1745027078)]
         [global::System.Runtime.CompilerServices.SpecialName]

@@ -3,7 +3,7 @@ namespace PERPAY
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using TELTANORKernel;
+    using QSSKernel;
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("PERPAY.__M_BARG_UNIT\0\0"), ClassInterface(ClassInterfaceType.None), Guid("6B16518F-3AEC-4319-859B-039926B2D13C")]
     public class M_BARG_UNITClass : _M_BARG_UNIT, M_BARG_UNIT, __M_BARG_UNIT_Event
@@ -32,10 +32,10 @@ namespace PERPAY
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string get_Dist();
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030004)]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary value);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary value);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030004)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORDictionary get_ExtraData();
+        public virtual extern QSSDictionary get_ExtraData();
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030003)]
         public virtual extern void set_IsEmpty([In, Out] ref bool value);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030003)]

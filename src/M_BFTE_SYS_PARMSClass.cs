@@ -10,7 +10,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using TELTANORKernel;
+using QSSKernel;
 
 namespace PERPAY
 {
@@ -402,13 +402,13 @@ namespace PERPAY
         public virtual extern string get_BfspYear();
 
         /// <summary>
-        /// ExtraData crosses as a COM interface pointer to a TELTANORDictionary. The setter hands
+        /// ExtraData crosses as a COM interface pointer to a QSSDictionary. The setter hands
         /// over a reference to the caller's dictionary object.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(1745027074)]
-        public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
 
         /// <summary>
         /// Returns a runtime callable wrapper around whatever dictionary the COM object holds, or
@@ -418,7 +418,7 @@ namespace PERPAY
         [SpecialName]
         [DispId(1745027074)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORDictionary get_ExtraData();
+        public virtual extern QSSDictionary get_ExtraData();
 
         /// <summary>
         /// IsEmpty is exposed as an ordinary read/write bool. Whether it follows changes to other

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using TELTANORKernel;
+using QSSKernel;
 
 namespace PERPAY
 {
@@ -84,7 +84,7 @@ namespace PERPAY
 		}
 
 		[DispId(1745027076)]
-		public virtual extern TELTANORDictionary ExtraData
+		public virtual extern QSSDictionary ExtraData
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[return: MarshalAs(UnmanagedType.Interface)]

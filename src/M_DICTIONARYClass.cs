@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using TELTANORKernel;
+using QSSKernel;
 
 namespace PERPAY
 {
@@ -13,7 +13,7 @@ namespace PERPAY
 	public class M_DICTIONARYClass : _M_DICTIONARY, M_DICTIONARY, __M_DICTIONARY_Event
 	{
 		[DispId(1745027090)]
-		public virtual extern TELTANORDictionary ExtraData
+		public virtual extern QSSDictionary ExtraData
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[param: MarshalAs(UnmanagedType.Interface)]

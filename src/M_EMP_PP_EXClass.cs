@@ -4,7 +4,7 @@ namespace PERPAY
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
-    using TELTANORKernel;
+    using QSSKernel;
     
     [ComSourceInterfaces("PERPAY.__M_EMP_PP_EX\0\0")]
     [Guid("9A5BDFF1-6F27-41E9-AFA7-D1A155571BCE")]
@@ -145,13 +145,13 @@ namespace PERPAY
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(1745027085)]
-        public virtual extern void set_ExtraData([In, Out()] [MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([In, Out()] [MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(1745027085)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORDictionary get_ExtraData();
+        public virtual extern QSSDictionary get_ExtraData();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]

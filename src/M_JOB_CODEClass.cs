@@ -4,7 +4,7 @@ namespace PERPAY
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    using TELTANORKernel;
+    using QSSKernel;
 
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -51,10 +51,10 @@ namespace PERPAY
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030018)]
         public virtual extern string get_Eeo2();
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030017)]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x68030017), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        public virtual extern TELTANORDictionary get_ExtraData();
+        public virtual extern QSSDictionary get_ExtraData();
         [DispId(0x68030016), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_IsEmpty([In, Out] ref bool p0);
         [DispId(0x68030016), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]

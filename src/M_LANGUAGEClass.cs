@@ -67,13 +67,13 @@ namespace PERPAY
     [MethodImpl(MethodImplOptions.InternalCall)]
     [SpecialName]
     [DispId(1745027076)]
-    public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface)] [In] [Out] ref TELTANORKernel.TELTANORDictionary p0);
+    public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface)] [In] [Out] ref QSSKernel.QSSDictionary p0);
 
     [DispId(1745027076)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
     [SpecialName]
-    public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+    public virtual extern QSSKernel.QSSDictionary get_ExtraData();
 
     [SpecialName]
     [DispId(1745027075)]

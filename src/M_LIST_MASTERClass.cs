@@ -14,13 +14,13 @@ namespace PERPAY
     [SpecialName]
     [DispId(1745027091)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern void set_ExtraData([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+    public virtual extern void set_ExtraData([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [SpecialName]
     [DispId(1745027091)]
     [return: MarshalAs(UnmanagedType.Interface)]
-    public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+    public virtual extern QSSKernel.QSSDictionary get_ExtraData();
 
     [SpecialName]
     [DispId(1745027090)]

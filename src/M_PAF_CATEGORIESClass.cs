@@ -65,13 +65,13 @@ namespace PERPAY {
         [DispIdAttribute(1745027078)]
         [SpecialNameAttribute()]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        public virtual extern void set_ExtraData([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
 
         [DispIdAttribute(1745027078)]
         [SpecialNameAttribute()]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
 
         [DispIdAttribute(1745027077)]
         [SpecialNameAttribute()]

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using TELTANORKernel;
+using QSSKernel;
 
 namespace PERPAY {
 
@@ -14,12 +14,12 @@ namespace PERPAY {
     public class M_PAYROLL_MASTERClass : _M_PAYROLL_MASTER, M_PAYROLL_MASTER, __M_PAYROLL_MASTER_Event {
         [SpecialName]
         [DispId(1745027160)]
-        public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
         
         [SpecialName]
         [DispId(1745027160)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORDictionary get_ExtraData();
+        public virtual extern QSSDictionary get_ExtraData();
         
         [SpecialName]
         [DispId(1745027159)]

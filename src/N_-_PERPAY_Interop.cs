@@ -1,5 +1,5 @@
 namespace PERPAY {
-  using TELTANORKernel;
+  using QSSKernel;
 
   [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)][System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]public sealed class __M_ODOMETER_SinkHelper : __M_ODOMETER
   {

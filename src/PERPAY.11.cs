@@ -5,16 +5,16 @@ namespace PERPAY
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
-    using TELTANORKernel;
+    using QSSKernel;
 
     [ComImport, ComSourceInterfaces("PERPAY.__M_PI_RULES\0\0"), Guid("FF1E71C3-1F6A-40DC-839B-45E00B9E4E9D"), TypeLibType(2), ClassInterface(ClassInterfaceType.None)]
     public class M_PI_RULESClass : _M_PI_RULES, M_PI_RULES, __M_PI_RULES_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030012), SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORDictionary get_ExtraData();
+        public virtual extern QSSDictionary get_ExtraData();
         [DispId(0x68030012), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
         [SpecialName, DispId(0x68030011), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool get_IsEmpty();
         [DispId(0x68030011), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
@@ -116,9 +116,9 @@ namespace PERPAY
     {
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x6803000A)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORDictionary get_ExtraData();
+        public virtual extern QSSDictionary get_ExtraData();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000A), SpecialName]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030009)]
         public virtual extern bool get_IsEmpty();
         [SpecialName, DispId(0x68030009), MethodImpl(MethodImplOptions.InternalCall)]

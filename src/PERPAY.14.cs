@@ -3,16 +3,16 @@ namespace PERPAY
     using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
-    using TELTANORKernel;
+    using QSSKernel;
 
     [ComImport, Guid("44B84166-C70B-4369-9DF0-FDC1A0237879"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _M_FTE_TABLE
     {
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x6803000a)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x6803000a)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORDictionary get_ExtraData();
+        QSSDictionary get_ExtraData();
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030009)]
         void set_FteAllowed([In, Out] ref int Index, [In, Out, MarshalAs(UnmanagedType.Currency)] ref decimal p1);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030009)]
@@ -96,10 +96,10 @@ namespace PERPAY
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_Dist();
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030004)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030004)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORDictionary get_ExtraData();
+        QSSDictionary get_ExtraData();
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030003)]
         void set_IsEmpty([In, Out] ref bool p0);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030003)]

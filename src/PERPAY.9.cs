@@ -72,10 +72,10 @@ namespace PERPAY
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         string get_EcrsSubjType2();
         [global::System.Runtime.InteropServices.DispIdAttribute(1745027074)]
-        void set_ExtraData([global::System.Runtime.InteropServices.InAttribute, global::System.Runtime.InteropServices.OutAttribute, global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([global::System.Runtime.InteropServices.InAttribute, global::System.Runtime.InteropServices.OutAttribute, global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         [global::System.Runtime.InteropServices.DispIdAttribute(1745027074)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
         [global::System.Runtime.InteropServices.DispIdAttribute(1745027073)]
         void set_IsEmpty([global::System.Runtime.InteropServices.InAttribute, global::System.Runtime.InteropServices.OutAttribute] ref bool p0);
         [global::System.Runtime.InteropServices.DispIdAttribute(1745027073)]
@@ -278,13 +278,13 @@ namespace PERPAY
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1745027074)]
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern void set_ExtraData([global::System.Runtime.InteropServices.InAttribute, global::System.Runtime.InteropServices.OutAttribute, global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::TELTANORKernel.TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([global::System.Runtime.InteropServices.InAttribute, global::System.Runtime.InteropServices.OutAttribute, global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::QSSKernel.QSSDictionary p0);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1745027074)]
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern global::TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public virtual extern global::QSSKernel.QSSDictionary get_ExtraData();
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1745027073)]

@@ -88,13 +88,13 @@ namespace PERPAY
 		[SpecialName]
 		[DispId(1745027088)]
 		public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] 
-														ref TELTANORKernel.TELTANORDictionary p0);
+														ref QSSKernel.QSSDictionary p0);
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[DispId(1745027088)]
 		[return : MarshalAs(UnmanagedType.Interface)]
-		public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+		public virtual extern QSSKernel.QSSDictionary get_ExtraData();
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]

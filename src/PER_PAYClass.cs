@@ -236,15 +236,15 @@ namespace PERPAY
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string get_ExpDistrict();
         /// <summary>
-        /// ExtraData is marshaled as a COM interface pointer to a TELTANORDictionary, not as a
+        /// ExtraData is marshaled as a COM interface pointer to a QSSDictionary, not as a
         /// value. The runtime wraps the returned pointer in a runtime callable wrapper. Because the
         /// parameter is by ref, the component can replace the reference the caller passed in.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030045)]
-        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030045)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORKernel.TELTANORDictionary get_ExtraData();
+        public virtual extern QSSKernel.QSSDictionary get_ExtraData();
         /// <summary>
         /// FingerprintDate and FingerprintFlag are separate properties. Setting one does not set
         /// the other through this wrapper.

@@ -33,10 +33,10 @@ namespace PERPAY
         [DispId(0x68030005)]
         int get_DiSig1([In, Out] ref int Index);
         [DispId(0x68030004)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         [DispId(0x68030004)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
         [DispId(0x68030003)]
         void set_Filler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
         [return: MarshalAs(UnmanagedType.BStr)]

@@ -36,10 +36,10 @@ namespace PERPAY
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_DoWs();
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x6803000b)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x6803000b)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x6803000a)]
         void set_IsEmpty([In, Out] ref bool p0);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x6803000a)]

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using TELTANORKernel;
+using QSSKernel;
 
 namespace PERPAY
 {
@@ -410,18 +410,18 @@ namespace PERPAY
 		}
 
 		[DispId(1745027086)]
-		[ComAliasName("VB_Ios_V3.TELTANORDictionary")]
-		TELTANORDictionary ExtraData
+		[ComAliasName("VB_Ios_V3.QSSDictionary")]
+		QSSDictionary ExtraData
 		{
 			[DispId(1745027086)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 			[param: In]
 			[param: Out]
 			[param: MarshalAs(UnmanagedType.Interface)]
-			[param: ComAliasName("VB_Ios_V3.TELTANORDictionary")]
+			[param: ComAliasName("VB_Ios_V3.QSSDictionary")]
 			set;
 			[DispId(1745027086)]
-			[return: ComAliasName("VB_Ios_V3.TELTANORDictionary")]
+			[return: ComAliasName("VB_Ios_V3.QSSDictionary")]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;

@@ -7,7 +7,7 @@ namespace PERPAY
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	using System.Runtime.InteropServices.ComTypes;
-	using TELTANORKernel;
+	using QSSKernel;
 
 
 	[Guid("0DBF0C80-DF1F-430A-9E11-F1E48418E218")]
@@ -104,13 +104,13 @@ namespace PERPAY
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[DispId(1745027098)]
-		void set_ExtraData([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+		void set_ExtraData([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
 		[DispId(1745027098)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		TELTANORDictionary get_ExtraData();
+		QSSDictionary get_ExtraData();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]

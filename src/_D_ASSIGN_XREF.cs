@@ -24,14 +24,14 @@ namespace PERPAY
         /// <summary>
         /// The record's dictionary is passed as a COM interface pointer, not a copy of its
         /// contents, so the record and the caller both refer to the same
-        /// TELTANORKernel.TELTANORDictionary afterwards. Because the parameter is ref with In and
+        /// QSSKernel.QSSDictionary afterwards. Because the parameter is ref with In and
         /// Out, the COM side may replace the caller's variable during the call. Passing null sends
         /// a null interface pointer.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.InteropServices.DispId(1745027100)]
-        void set_ExtraData([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref QSSKernel.QSSDictionary p0);
         
         /// <summary>
         /// Shares DispId 1745027100 with set_ExtraData, which is how COM pairs the read and write
@@ -42,7 +42,7 @@ namespace PERPAY
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
         
         /// <summary>
         /// The Boolean crosses as a COM VARIANT_BOOL under default interface marshaling. Like every

@@ -9,7 +9,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using TELTANORKernel;
+using QSSKernel;
 
 namespace PERPAY
 {
@@ -80,9 +80,9 @@ namespace PERPAY
         /// The value is an interface pointer wrapped for .NET, not a managed dictionary.
         /// </summary>
         [DispId(1745027074), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+        void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
         [DispId(1745027074), MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORDictionary get_ExtraData();
+        QSSDictionary get_ExtraData();
         [DispId(1745027073), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         void set_IsEmpty([In][Out] ref bool p0);
         [DispId(1745027073), MethodImpl(MethodImplOptions.InternalCall), SpecialName]

@@ -144,11 +144,11 @@ namespace PERPAY
         int get_EcrdSsn0();
 
         [DispId(1745027074)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
 
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1745027074)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
 
         [DispId(1745027073)]
         void set_IsEmpty([In, Out] ref bool p0);

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using TELTANORKernel;
+using QSSKernel;
 
 namespace PERPAY
 {
@@ -71,12 +71,12 @@ namespace PERPAY
 
 		[DispId(1745027080)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-		void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary value);
+		void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref QSSDictionary value);
 
 		[DispId(1745027080)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		TELTANORDictionary get_ExtraData();
+		QSSDictionary get_ExtraData();
 
 		[DispId(1745027079)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using TELTANORKernel;
+using QSSKernel;
 
 namespace PERPAY
 {
@@ -14,13 +14,13 @@ namespace PERPAY
 		/// <summary>Provides the set method for the ExtraData property of the PayAdjustment object.</summary>
 		/// <param name="RefparamRet">[in,out] The new value of the ExtraData property.</param>
 		[DispId(1745027101)]
-		void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary RefparamRet);
+		void set_ExtraData([In][Out][MarshalAs(UnmanagedType.Interface)] ref QSSDictionary RefparamRet);
 
 		/// <summary>Provides the get method for the ExtraData property of the PayAdjustment object.</summary>
 		/// <returns>The value of the property ExtraData.</returns>
 		[DispId(1745027101)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		TELTANORDictionary get_ExtraData();
+		QSSDictionary get_ExtraData();
 
 		/// <summary>Provides the set method for the IsEmpty property of the PayAdjustment object.</summary>
 		/// <param name="RefparamRet">[in,out] The new value of the IsEmpty property.</param>

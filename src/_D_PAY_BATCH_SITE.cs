@@ -11,12 +11,12 @@ namespace PERPAY
   {  
     [DispId(1745027102)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    void set_ExtraData([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+    void set_ExtraData([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
     
     [DispId(1745027102)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
-    TELTANORKernel.TELTANORDictionary get_ExtraData();
+    QSSKernel.QSSDictionary get_ExtraData();
     
     [DispId(1745027101)]
     [MethodImpl(MethodImplOptions.InternalCall)]

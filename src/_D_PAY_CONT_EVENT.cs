@@ -287,10 +287,10 @@ namespace PERPAY
         string get_EYear2();
 
         [DispId(0x68030002)]
-        void set_ExtraData([MarshalAs(UnmanagedType.Interface)] [Out] [In] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([MarshalAs(UnmanagedType.Interface)] [Out] [In] ref QSSKernel.QSSDictionary p0);
         [DispId(0x68030002)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
 
         [DispId(0x68030001)]
         void set_IsEmpty([MarshalAs(UnmanagedType.VariantBool)] [Out] [In] ref bool p0);

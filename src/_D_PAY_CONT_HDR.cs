@@ -10,11 +10,11 @@ namespace PERPAY {
     public interface _D_PAY_CONT_HDR {
         [DispId(1745027100)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         [DispId(1745027100)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
         [DispId(1745027099)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void set_HAdjPaid([In, Out, MarshalAs(UnmanagedType.Currency)] ref System.Decimal p0);

@@ -7,11 +7,11 @@ namespace PERPAY {
     public interface _D_PAY_POSITION {
         
         [DispId(1745027123)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         
         [DispId(1745027123)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
         
         [DispId(1745027122)]
         void set_IsEmpty([In, Out] ref bool p0);

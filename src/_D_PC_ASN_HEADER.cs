@@ -3,7 +3,7 @@ namespace PERPAY
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using TELTANORKernel;
+    using QSSKernel;
 
     [ComImport, Guid("15C6B729-E1FC-4015-8818-148038A03DA8"), TypeLibType((short) 0x10d0)]
     public interface _D_PC_ASN_HEADER
@@ -187,10 +187,10 @@ namespace PERPAY
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_EohYrNo();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030002)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030002)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORDictionary get_ExtraData();
+        QSSDictionary get_ExtraData();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030001)]
         void set_IsEmpty([In, Out] ref bool p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030001)]

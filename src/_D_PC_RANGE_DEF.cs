@@ -13,14 +13,14 @@ namespace PERPAY
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void set_ExtraData(
-			[In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0
+			[In] [Out] [MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0
 		);
 
 		[DispId(1745027098)]
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-		TELTANORKernel.TELTANORDictionary get_ExtraData();
+		QSSKernel.QSSDictionary get_ExtraData();
 
 		[DispId(1745027097)]
 		[SpecialName]

@@ -1,6 +1,6 @@
 namespace PERPAY
 {
-    using TELTANORKernel;
+    using QSSKernel;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
@@ -9,9 +9,9 @@ namespace PERPAY
     public interface _D_RULE_DETAIL
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000e)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000e)][return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORDictionary get_ExtraData();
+        QSSDictionary get_ExtraData();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000d)]
         void set_IsEmpty([In, Out] ref bool p0);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803000d)]

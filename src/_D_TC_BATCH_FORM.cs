@@ -13,12 +13,12 @@ namespace PERPAY
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         void set_ExtraData([MarshalAs(UnmanagedType.Interface), In,
-                            Out] ref TELTANORKernel.TELTANORDictionary ppExtraData);
+                            Out] ref QSSKernel.QSSDictionary ppExtraData);
 
         [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027093)] [return:
              MarshalAs(UnmanagedType.Interface)]
         [SpecialName]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
 
         [DispId(1745027092)]
         [MethodImpl(MethodImplOptions.InternalCall)]

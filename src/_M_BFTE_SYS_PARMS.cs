@@ -182,10 +182,10 @@ namespace PERPAY
     /// returns one.
     /// </summary>
     [DispId(0x68030002)]
-    void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+    void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
     [DispId(0x68030002)]
     [return: MarshalAs(UnmanagedType.Interface)]
-    TELTANORKernel.TELTANORDictionary get_ExtraData();
+    QSSKernel.QSSDictionary get_ExtraData();
     /// <summary>
     /// The empty flag is a bool, which COM interop marshals as a VARIANT_BOOL by default.
     /// </summary>

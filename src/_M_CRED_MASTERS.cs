@@ -121,13 +121,13 @@ namespace PERPAY {
         [DispId(1745027074)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         
         [DispId(1745027074)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
         
         [DispId(1745027073)]
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -3,7 +3,7 @@ namespace PERPAY
     using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
-    using TELTANORKernel;
+    using QSSKernel;
 
     [ComImport, TypeLibType((short) 4304), Guid("C3244E79-C6B5-4A14-92F9-9D6D7343BE1D")]
     public interface _M_EMP_EMER_DATA
@@ -50,10 +50,10 @@ namespace PERPAY
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_EmerRelation();
         [SpecialName, DispId(0x68030013), MethodImpl(MethodImplOptions.InternalCall)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSDictionary p0);
         [SpecialName, DispId(0x68030013), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORDictionary get_ExtraData();
+        QSSDictionary get_ExtraData();
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030012)]
         void set_HandicapCodes([In, Out] ref int Index, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string p1);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030012), SpecialName]

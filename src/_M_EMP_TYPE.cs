@@ -31,10 +31,10 @@ namespace PERPAY
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_Dist();
         [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary p0);
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030004)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
         [DispId(0x68030003), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         void set_IsEmpty([In, Out] ref bool p0);
         [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall), SpecialName]

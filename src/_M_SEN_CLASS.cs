@@ -66,13 +66,13 @@ namespace PERPAY
         [DispId(1745027076)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
-        void set_ExtraData([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary value);
+        void set_ExtraData([In] [Out] [MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary value);
 
         [DispId(1745027076)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
 
         [DispId(1745027075)]
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -32,10 +32,10 @@ namespace PERPAY
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_Dist();
         [DispId(0x68000004), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        void set_ExtraData([In, MarshalAs(UnmanagedType.Interface), Out] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([In, MarshalAs(UnmanagedType.Interface), Out] ref QSSKernel.QSSDictionary p0);
         [DispId(0x68000004), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
         [DispId(0x68000003), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         void set_IsEmpty([In, Out] ref bool p0);
         [DispId(0x68000003), MethodImpl(MethodImplOptions.InternalCall), SpecialName]

@@ -9,10 +9,10 @@ namespace PERPAY
     public interface _M_SMF_CODE
     {
         [DispId(0x6800000a), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-        void set_ExtraData([In, MarshalAs(UnmanagedType.Interface), Out] ref TELTANORKernel.TELTANORDictionary p0);
+        void set_ExtraData([In, MarshalAs(UnmanagedType.Interface), Out] ref QSSKernel.QSSDictionary p0);
         [DispId(0x6800000a), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
         [DispId(0x68000009), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         void set_IsEmpty([In, Out] ref bool p0);
         [DispId(0x68000009), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]

@@ -49,11 +49,11 @@ namespace PERPAY {
         string get_DiNo();
 
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027087)]
-        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary value);
+        void set_ExtraData([In, Out, MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary value);
 
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027087)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
 
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(1745027086)]
         void set_IsEmpty([In, Out] ref bool value);

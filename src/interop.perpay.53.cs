@@ -4,16 +4,16 @@ namespace PERPAY
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    using TELTANORKernel;
+    using QSSKernel;
 
     [ComImport, Guid("E6AA3779-CE8B-4D0F-A9BA-B0B1C2B510BB"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("PERPAY.__M_PAY_BATCH\0\0")]
     public class M_PAY_BATCHClass : _M_PAY_BATCH, M_PAY_BATCH, __M_PAY_BATCH_Event
     {
         [DispId(0x6803001A), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
-        public virtual extern void set_ExtraData([In, MarshalAs(UnmanagedType.Interface), Out] ref TELTANORDictionary p0);
+        public virtual extern void set_ExtraData([In, MarshalAs(UnmanagedType.Interface), Out] ref QSSDictionary p0);
         [DispId(0x6803001A), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TELTANORDictionary get_ExtraData();
+        public virtual extern QSSDictionary get_ExtraData();
         [DispId(0x68030019), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]
         public virtual extern void set_IsEmpty([In, Out] ref bool p0);
         [DispId(0x68030019), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName]

@@ -176,11 +176,11 @@ namespace PERPAY
         int get_EalSsn0();
         
         [DispId(1745027074)]
-        void set_ExtraData([In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref TELTANORKernel.TELTANORDictionary value);
+        void set_ExtraData([In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref QSSKernel.QSSDictionary value);
         
         [DispId(1745027074)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TELTANORKernel.TELTANORDictionary get_ExtraData();
+        QSSKernel.QSSDictionary get_ExtraData();
         
         [DispId(1745027073)]
         void set_IsEmpty([In()] [Out()] ref bool value);
