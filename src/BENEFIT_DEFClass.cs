@@ -535,5 +535,7 @@ namespace PERPAY
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809407)]
         public virtual extern void FromString([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string S, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __BENEFIT_DEF_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -274,5 +274,7 @@ namespace PERPAY
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809373)]
         public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __DISTRICT_PropertyChangedEventHandler PropertyChanged;
     }
 }

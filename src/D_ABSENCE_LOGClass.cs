@@ -301,5 +301,7 @@ namespace PERPAY
 
 		[DispId(1610809392), MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		public virtual extern event __D_ABSENCE_LOG_PropertyChangedEventHandler PropertyChanged;
 	}
 }

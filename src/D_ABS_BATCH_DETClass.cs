@@ -154,5 +154,7 @@ namespace PERPAY
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003001A)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_ABS_BATCH_DET_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -67,5 +67,7 @@ namespace PERPAY
         public virtual extern string AsString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000F)]
         public virtual extern void FromString([MarshalAs(UnmanagedType.BStr), In, Out] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_ABT_CAT_MAP_PropertyChangedEventHandler PropertyChanged;
     }
 }

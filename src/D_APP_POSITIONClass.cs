@@ -249,5 +249,7 @@ namespace PERPAY
         [DispId(1610809385)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_APP_POSITION_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -193,5 +193,7 @@ namespace PERPAY {
         [DispId(1610809364)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string S, [In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_BFTE_CTL_TRANS_PropertyChangedEventHandler PropertyChanged;
     }
 }

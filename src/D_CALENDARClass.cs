@@ -250,5 +250,7 @@ namespace PERPAY
         [DispId(1610809371)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void FromString([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string S, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_CALENDAR_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -894,5 +894,7 @@ namespace PERPAY
         [DispId(1610809430)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, MarshalAs(UnmanagedType.BStr), Out] ref string S, [In, MarshalAs(UnmanagedType.BStr), Out] ref string strDataFormat);
+
+        public virtual extern event __D_DIST_POSITION_PropertyChangedEventHandler PropertyChanged;
     }
 }

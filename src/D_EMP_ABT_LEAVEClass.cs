@@ -401,6 +401,8 @@ namespace PERPAY
         [DispId(1610809378)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_EMP_ABT_LEAVE_PropertyChangedEventHandler PropertyChanged;
     }
 }
 #pragma warning restore 1591

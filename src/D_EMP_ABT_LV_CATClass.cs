@@ -187,5 +187,7 @@ namespace PERPAY
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809376)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_EMP_ABT_LV_CAT_PropertyChangedEventHandler PropertyChanged;
     }
 }

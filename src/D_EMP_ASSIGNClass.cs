@@ -205,5 +205,7 @@ namespace PERPAY
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
 		[DispId(1610809367)]
 		public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		public virtual extern event __D_EMP_ASSIGN_PropertyChangedEventHandler PropertyChanged;
 	}
 }

@@ -235,4 +235,6 @@ public class D_EMP_DEGREEClass : _D_EMP_DEGREE, D_EMP_DEGREE, __D_EMP_DEGREE_Eve
 	[global::System.Runtime.InteropServices.DispId(1610809366)]
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	public virtual extern void FromString([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.Out][global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] ref string S, [global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.Out][global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+	public virtual extern event __D_EMP_DEGREE_PropertyChangedEventHandler PropertyChanged;
 }

@@ -241,5 +241,7 @@ namespace PERPAY
                                               ref  string S, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.Out()]
                                               [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] 
                                               ref  string strDataFormat);
+
+        public virtual extern event __D_EMP_EDUCATION_PropertyChangedEventHandler PropertyChanged;
     }
 }

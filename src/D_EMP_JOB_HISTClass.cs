@@ -421,5 +421,7 @@ namespace PERPAY
         [DispId(1610809381)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string S, [In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_EMP_JOB_HIST_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -483,5 +483,7 @@ namespace PERPAY
                 [param: In]
                 [param: Out]
                 ref string strDataFormat);
+
+        public virtual extern event __D_EMP_MEMBERSHIP_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -206,5 +206,7 @@ namespace PERPAY
             [global::System.Runtime.InteropServices.OutAttribute()] 
             [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] 
             ref string strDataFormat);
+
+        public virtual extern event __D_EMP_NAME_HIST_PropertyChangedEventHandler PropertyChanged;
     }
 }

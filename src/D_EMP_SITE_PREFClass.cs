@@ -203,5 +203,7 @@ namespace PERPAY
         public extern virtual void FromString(
             [System.Runtime.InteropServices.In][System.Runtime.InteropServices.Out][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string S, 
             [System.Runtime.InteropServices.In][System.Runtime.InteropServices.Out][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_EMP_SITE_PREF_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -177,5 +177,7 @@ namespace PERPAY
             ref string S, 
             [In, Out, MarshalAs(UnmanagedType.BStr)] 
             ref string strDataFormat);
+
+        public virtual extern event __D_EMP_SKILLS_PropertyChangedEventHandler PropertyChanged;
     }
 }

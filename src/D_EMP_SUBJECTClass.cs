@@ -87,5 +87,7 @@ namespace PERPAY
         public virtual extern string AsString([MarshalAs(UnmanagedType.BStr), In, Out] ref string strDataFormat);
         [DispId(0x60030016), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [MarshalAs(UnmanagedType.BStr), In, Out] ref string strDataFormat);
+
+        public virtual extern event __D_EMP_SUBJECT_PropertyChangedEventHandler PropertyChanged;
     }
 }

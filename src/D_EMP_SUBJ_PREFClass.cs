@@ -88,5 +88,7 @@ namespace PERPAY
         public virtual extern string AsString([MarshalAs(UnmanagedType.BStr), Out, In] ref string strDataFormat);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030016)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [Out, In, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_EMP_SUBJ_PREF_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -88,5 +88,7 @@ namespace PERPAY
         public virtual extern string AsString([MarshalAs(UnmanagedType.BStr), In, Out] ref string strDataFormat);
         [DispId(0x60030016), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void FromString([MarshalAs(UnmanagedType.BStr), In, Out] ref string S, [MarshalAs(UnmanagedType.BStr), In, Out] ref string strDataFormat);
+
+        public virtual extern event __D_EMP_TEACH_HIST_PropertyChangedEventHandler PropertyChanged;
     }
 }

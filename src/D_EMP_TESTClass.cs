@@ -162,5 +162,7 @@ namespace PERPAY
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809363)]
         public virtual extern void FromString([MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string S, [MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string strDataFormat);
+
+        public virtual extern event __D_EMP_TEST_PropertyChangedEventHandler PropertyChanged;
     }
 }

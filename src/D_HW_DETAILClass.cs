@@ -148,5 +148,7 @@ namespace PERPAY
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809365)]
 		public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		public virtual extern event __D_HW_DETAIL_PropertyChangedEventHandler PropertyChanged;
 	}
 }

@@ -159,5 +159,7 @@ namespace PERPAY
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809366)]
 		public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		public virtual extern event __D_LABOR_HIST_PropertyChangedEventHandler PropertyChanged;
 	}
 }

@@ -183,5 +183,7 @@ namespace PERPAY {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809369)]
         public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_PAF_LOG_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -142,5 +142,7 @@ namespace PERPAY
         public virtual extern string AsString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
         [DispId(0x60030020), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_PAY_ACCOUNT_PropertyChangedEventHandler PropertyChanged;
     }
 }

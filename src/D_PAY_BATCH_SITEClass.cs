@@ -228,5 +228,7 @@ namespace PERPAY
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x68030000)]
         public virtual extern void set_Tag([In, Out, MarshalAs(UnmanagedType.Struct)] ref object p0);
+
+        public virtual extern event __D_PAY_BATCH_SITE_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -472,5 +472,7 @@ namespace PERPAY
         /// </summary>
         [DispId(1610809385)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_PAY_BATCH_TRAN_PropertyChangedEventHandler PropertyChanged;
     }
 }

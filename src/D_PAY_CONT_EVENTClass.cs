@@ -562,5 +562,7 @@ namespace PERPAY {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809400)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_PAY_CONT_EVENT_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -131,5 +131,7 @@ namespace PERPAY
 		public virtual extern string AsString([MarshalAs(UnmanagedType.BStr), In, Out] ref string strDataFormat);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030023)]
 		public virtual extern void FromString([MarshalAs(UnmanagedType.BStr), In, Out] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		public virtual extern event __D_PAY_CONT_HDR_PropertyChangedEventHandler PropertyChanged;
 	}
 }

@@ -268,7 +268,6 @@ namespace PERPAY
             [param: MarshalAs(UnmanagedType.BStr)]
             ref string strDataFormat);
 
-
-
+        public virtual extern event __D_PAY_DED_ACCUM_PropertyChangedEventHandler PropertyChanged;
     }
 }

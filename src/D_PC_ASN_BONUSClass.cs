@@ -240,5 +240,7 @@ namespace PERPAY
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809382)]
 		public virtual extern void FromString([MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string S, [MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string strDataFormat);
+
+		public virtual extern event __D_PC_ASN_BONUS_PropertyChangedEventHandler PropertyChanged;
 	}
 }

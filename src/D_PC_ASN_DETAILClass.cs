@@ -486,5 +486,7 @@ namespace PERPAY
         [DispId(1610809392)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_PC_ASN_DETAIL_PropertyChangedEventHandler PropertyChanged;
     }
 }

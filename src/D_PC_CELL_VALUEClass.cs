@@ -251,5 +251,7 @@ namespace PERPAY {
         public virtual extern void FromString(
             [In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, 
             [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_PC_CELL_VALUE_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -709,5 +709,7 @@ namespace PERPAY
 		[DispId(1610809417)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void FromString([MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string S, [MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string strDataFormat);
+
+		public virtual extern event __D_PC_POSITION_PropertyChangedEventHandler PropertyChanged;
 	}
 }

@@ -79,5 +79,7 @@ public class D_POSITION_ACCTClass : _D_POSITION_ACCT, D_POSITION_ACCT, __D_POSIT
 		public virtual extern string AsString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
 		[DispId(0x60030014)]
 		public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		public virtual extern event __D_POSITION_ACCT_PropertyChangedEventHandler PropertyChanged;
 	}
 }

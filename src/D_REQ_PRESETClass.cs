@@ -274,5 +274,7 @@ namespace PERPAY {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030022)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_REQ_PRESET_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -146,13 +146,57 @@ namespace PERPAY
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) param0;
         }
 
+        event __M_SEN_CLASS_PropertyChangedEventHandler __M_SEN_CLASS_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_SEN_CLASS_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__M_SEN_CLASS_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Runs the finalizer logic directly, then tells the runtime not to run the finalizer again
         /// for this object.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(__M_SEN_CLASS_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -248,9 +292,53 @@ namespace PERPAY
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) param0;
         }
 
+        event __D_EMP_CREDENTIAL_PropertyChangedEventHandler __D_EMP_CREDENTIAL_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_EMP_CREDENTIAL_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__D_EMP_CREDENTIAL_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
-            this.Finalize();
+            typeof(__D_EMP_CREDENTIAL_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -341,9 +429,53 @@ namespace PERPAY
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) param0;
         }
 
+        event __D_EMP_CRED_SUBJ_PropertyChangedEventHandler __D_EMP_CRED_SUBJ_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_EMP_CRED_SUBJ_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__D_EMP_CRED_SUBJ_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
-            this.Finalize();
+            typeof(__D_EMP_CRED_SUBJ_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -434,9 +566,53 @@ namespace PERPAY
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) param0;
         }
 
+        event __D_PAY_DED_EFT_PropertyChangedEventHandler __D_PAY_DED_EFT_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_PAY_DED_EFT_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__D_PAY_DED_EFT_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
-            this.Finalize();
+            typeof(__D_PAY_DED_EFT_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -526,13 +702,57 @@ namespace PERPAY
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) param0;
         }
 
+        event __M_PAY_SCHEDULE_PropertyChangedEventHandler __M_PAY_SCHEDULE_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_PAY_SCHEDULE_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__M_PAY_SCHEDULE_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Finalization is suppressed after the explicit call so the same cleanup is not run a
         /// second time.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(__M_PAY_SCHEDULE_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -624,9 +844,53 @@ namespace PERPAY
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) param0;
         }
 
+        event __M_PAF_CODES_PropertyChangedEventHandler __M_PAF_CODES_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_PAF_CODES_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__M_PAF_CODES_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
-            this.Finalize();
+            typeof(__M_PAF_CODES_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -723,12 +987,56 @@ namespace PERPAY
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) param0;
         }
 
+        event __D_PI_EMP_MASTER_PropertyChangedEventHandler __D_PI_EMP_MASTER_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_PI_EMP_MASTER_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__D_PI_EMP_MASTER_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Runs the finalizer logic now, then keeps the runtime from finalizing this object again.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(__D_PI_EMP_MASTER_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

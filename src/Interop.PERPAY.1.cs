@@ -171,5 +171,7 @@ namespace PERPAY
         /// </summary>
         [DispId(1610809366)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_RULE_HEADER_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -151,8 +151,42 @@ namespace PERPAY {
         
         // Implemented Interfaces
         #region IDisposable Members
+        event __D_PC_RANGE_DEF_PropertyChangedEventHandler __D_PC_RANGE_DEF_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_PC_RANGE_DEF_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__D_PC_RANGE_DEF_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose() {
-            this.Finalize();
+            typeof(__D_PC_RANGE_DEF_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         #endregion
@@ -281,8 +315,42 @@ namespace PERPAY {
         
         // Implemented Interfaces
         #region IDisposable Members
+        event __M_INS_ED_COMP_PropertyChangedEventHandler __M_INS_ED_COMP_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_INS_ED_COMP_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__M_INS_ED_COMP_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose() {
-            this.Finalize();
+            typeof(__M_INS_ED_COMP_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         #endregion
@@ -396,8 +464,42 @@ namespace PERPAY {
         
         // Implemented Interfaces
         #region IDisposable Members
+        event __DISTRICT_PropertyChangedEventHandler __DISTRICT_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__DISTRICT_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__DISTRICT_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose() {
-            this.Finalize();
+            typeof(__DISTRICT_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         #endregion
@@ -509,8 +611,42 @@ namespace PERPAY {
         
         // Implemented Interfaces
         #region IDisposable Members
+        event __M_PAY_DED_RULE_PropertyChangedEventHandler __M_PAY_DED_RULE_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_PAY_DED_RULE_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__M_PAY_DED_RULE_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose() {
-            this.Finalize();
+            typeof(__M_PAY_DED_RULE_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         #endregion
@@ -630,8 +766,42 @@ namespace PERPAY {
         
         // Implemented Interfaces
         #region IDisposable Members
+        event __D_EMP_ABT_LEAVE_PropertyChangedEventHandler __D_EMP_ABT_LEAVE_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_EMP_ABT_LEAVE_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__D_EMP_ABT_LEAVE_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose() {
-            this.Finalize();
+            typeof(__D_EMP_ABT_LEAVE_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         #endregion
@@ -745,8 +915,42 @@ namespace PERPAY {
         
         // Implemented Interfaces
         #region IDisposable Members
+        event __M_ABT_INDICES_PropertyChangedEventHandler __M_ABT_INDICES_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_ABT_INDICES_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__M_ABT_INDICES_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose() {
-            this.Finalize();
+            typeof(__M_ABT_INDICES_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         #endregion
@@ -860,8 +1064,42 @@ namespace PERPAY {
         
         // Implemented Interfaces
         #region IDisposable Members
+        event __D_EMP_SUBJ_PREF_PropertyChangedEventHandler __D_EMP_SUBJ_PREF_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_EMP_SUBJ_PREF_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__D_EMP_SUBJ_PREF_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose() {
-            this.Finalize();
+            typeof(__D_EMP_SUBJ_PREF_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         #endregion

@@ -176,13 +176,57 @@ namespace PERPAY
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
 
+        event __D_PAY_POSITION_PropertyChangedEventHandler __D_PAY_POSITION_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_PAY_POSITION_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__D_PAY_POSITION_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Runs the class's Finalize cleanup directly, then SuppressFinalize keeps the GC from
         /// running the finalizer again later.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(__D_PAY_POSITION_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -311,11 +355,55 @@ namespace PERPAY
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
 
+        event __D_EMP_DEGREE_PropertyChangedEventHandler __D_EMP_DEGREE_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_EMP_DEGREE_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__D_EMP_DEGREE_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
-            // Finalize runs before SuppressFinalize, so if that cleanup throws, finalization is
-            // still requested later.
-            this.Finalize();
+            // Finalize runs before SuppressFinalize; it lets no exception out, so the suppression
+            // always follows.
+            typeof(__D_EMP_DEGREE_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -436,9 +524,53 @@ namespace PERPAY
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
 
+        event __M_CONTROL_GROUP_PropertyChangedEventHandler __M_CONTROL_GROUP_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_CONTROL_GROUP_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__M_CONTROL_GROUP_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
-            this.Finalize();
+            typeof(__M_CONTROL_GROUP_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -560,9 +692,53 @@ namespace PERPAY
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
 
+        event __D_PC_POS_REQ_PropertyChangedEventHandler __D_PC_POS_REQ_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_PC_POS_REQ_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__D_PC_POS_REQ_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
-            this.Finalize();
+            typeof(__D_PC_POS_REQ_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -681,10 +857,54 @@ namespace PERPAY
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
 
+        event __D_PAY_CONT_DIST_PropertyChangedEventHandler __D_PAY_CONT_DIST_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_PAY_CONT_DIST_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__D_PAY_CONT_DIST_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
             // Runs the same cleanup path as the other providers' Dispose.
-            this.Finalize();
+            typeof(__D_PAY_CONT_DIST_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -806,9 +1026,53 @@ namespace PERPAY
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
 
+        event __M_SKILL_CODE_PropertyChangedEventHandler __M_SKILL_CODE_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_SKILL_CODE_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__M_SKILL_CODE_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
-            this.Finalize();
+            typeof(__M_SKILL_CODE_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -927,11 +1191,55 @@ namespace PERPAY
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
 
+        event __M_COMMENT_TYPE_PropertyChangedEventHandler __M_COMMENT_TYPE_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_COMMENT_TYPE_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__M_COMMENT_TYPE_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
             // Calls Finalize directly, then SuppressFinalize keeps the GC from running it a second
             // time.
-            this.Finalize();
+            typeof(__M_COMMENT_TYPE_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

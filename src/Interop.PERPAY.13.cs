@@ -215,6 +215,50 @@ namespace PERPAY
                 (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
+        event __M_STA_DEDUCTIONS_PropertyChangedEventHandler __M_STA_DEDUCTIONS_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_STA_DEDUCTIONS_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__M_STA_DEDUCTIONS_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Calls Finalize directly and then GC.SuppressFinalize, so the collector does not finalize
         /// this object again. Nothing here unadvises helpers or releases m_ConnectionPoint; only
@@ -222,7 +266,7 @@ namespace PERPAY
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(__M_STA_DEDUCTIONS_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -386,13 +430,57 @@ namespace PERPAY
                 (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
+        event __D_PC_SCHEDULE_PropertyChangedEventHandler __D_PC_SCHEDULE_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_PC_SCHEDULE_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__D_PC_SCHEDULE_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Ends no advised connection. Handlers must be removed through remove_PropertyChanged for
         /// Unadvise to run.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(__D_PC_SCHEDULE_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -559,13 +647,57 @@ namespace PERPAY
                 (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
+        event __D_EMP_TEST_PropertyChangedEventHandler __D_EMP_TEST_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_EMP_TEST_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__D_EMP_TEST_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// SuppressFinalize runs after Finalize, so the collector does not finalize the object a
         /// second time.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(__D_EMP_TEST_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -728,12 +860,56 @@ namespace PERPAY
                 (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
+        event __M_PAY_TYPE_PropertyChangedEventHandler __M_PAY_TYPE_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_PAY_TYPE_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__M_PAY_TYPE_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Leaves m_ConnectionPoint and any advised helpers as they are.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(__M_PAY_TYPE_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -898,9 +1074,53 @@ namespace PERPAY
                 (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
+        event __M_RET_SYSTEM_PropertyChangedEventHandler __M_RET_SYSTEM_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_RET_SYSTEM_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__M_RET_SYSTEM_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
-            this.Finalize();
+            typeof(__M_RET_SYSTEM_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -1061,9 +1281,53 @@ namespace PERPAY
                 (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
+        event __M_JOB_CAT_PropertyChangedEventHandler __M_JOB_CAT_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_JOB_CAT_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__M_JOB_CAT_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
-            this.Finalize();
+            typeof(__M_JOB_CAT_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -1226,13 +1490,57 @@ namespace PERPAY
                 (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
 
+        event __M_PAY_CODE_PropertyChangedEventHandler __M_PAY_CODE_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_PAY_CODE_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__M_PAY_CODE_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Leaves any still-advised helpers connected. Removing each handler is what ends their COM
         /// connections.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(__M_PAY_CODE_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

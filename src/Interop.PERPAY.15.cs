@@ -167,6 +167,50 @@ namespace PERPAY
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
         }
         
+        event __D_DIST_POSITION_PropertyChangedEventHandler __D_DIST_POSITION_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_DIST_POSITION_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__D_DIST_POSITION_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Free resources.
         /// </summary>
@@ -174,7 +218,7 @@ namespace PERPAY
         {
             // Calls this class's Finalize method directly, then SuppressFinalize takes the object
             // out of finalization by the garbage collector.
-            Finalize();
+            typeof(__D_DIST_POSITION_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -286,12 +330,56 @@ namespace PERPAY
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
         }
         
+        event __PERS_PropertyChangedEventHandler __PERS_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__PERS_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__PERS_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Free resources.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            typeof(__PERS_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -400,12 +488,56 @@ namespace PERPAY
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
         }
         
+        event __M_BOARD_DATES_PropertyChangedEventHandler __M_BOARD_DATES_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_BOARD_DATES_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__M_BOARD_DATES_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Free resources.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            typeof(__M_BOARD_DATES_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -520,12 +652,56 @@ namespace PERPAY
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
         }
         
+        event __M_ABS_REASON_PropertyChangedEventHandler __M_ABS_REASON_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_ABS_REASON_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__M_ABS_REASON_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Free resources.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            typeof(__M_ABS_REASON_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -633,12 +809,56 @@ namespace PERPAY
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
         }
         
+        event __D_SCHED_MATRIX_PropertyChangedEventHandler __D_SCHED_MATRIX_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_SCHED_MATRIX_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__D_SCHED_MATRIX_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Free resources.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            typeof(__D_SCHED_MATRIX_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -743,13 +963,57 @@ namespace PERPAY
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
         }
         
+        event __D_CONT_HISTORY_PropertyChangedEventHandler __D_CONT_HISTORY_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_CONT_HISTORY_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__D_CONT_HISTORY_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Free resources.
         /// </summary>
         public void Dispose()
         {
             // Finalize runs first, then the object is removed from garbage-collector finalization.
-            Finalize();
+            typeof(__D_CONT_HISTORY_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -860,6 +1124,50 @@ namespace PERPAY
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
         }
         
+        event __D_EMP_INSERVICE_PropertyChangedEventHandler __D_EMP_INSERVICE_Event.PropertyChanged
+        {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_EMP_INSERVICE_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (__D_EMP_INSERVICE_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Free resources.
         /// </summary>
@@ -867,7 +1175,7 @@ namespace PERPAY
         {
             // Direct call to Finalize, then SuppressFinalize so the garbage collector does not
             // finalize this object.
-            Finalize();
+            typeof(__D_EMP_INSERVICE_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

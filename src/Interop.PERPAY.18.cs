@@ -149,6 +149,40 @@ namespace PERPAY
             m_ConnectionPointContainer = ((IConnectionPointContainer)(pContainer));
         }
         
+        event __D_EMP_JOB_HIST_PropertyChangedEventHandler __D_EMP_JOB_HIST_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_EMP_JOB_HIST_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__D_EMP_JOB_HIST_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Invokes Finalize through reflection, which dispatches to this instance's override if it
         /// has one. It then suppresses the collector's own call so that cleanup runs once.
@@ -275,6 +309,40 @@ namespace PERPAY
             m_ConnectionPointContainer = ((IConnectionPointContainer)(pContainer));
         }
         
+        event __D_REQ_PRESET_PropertyChangedEventHandler __D_REQ_PRESET_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_REQ_PRESET_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__D_REQ_PRESET_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Runs any cleanup defined in Finalize now, then stops the collector from running it
         /// again.
@@ -395,6 +463,40 @@ namespace PERPAY
             m_ConnectionPointContainer = ((IConnectionPointContainer)(pContainer));
         }
         
+        event __M_PI_TABLE_PropertyChangedEventHandler __M_PI_TABLE_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_PI_TABLE_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__M_PI_TABLE_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Invokes Finalize reflectively, then suppresses finalization.
         /// </summary>
@@ -513,6 +615,40 @@ namespace PERPAY
             m_ConnectionPointContainer = ((IConnectionPointContainer)(pContainer));
         }
         
+        event __D_EMP_EDUCATION_PropertyChangedEventHandler __D_EMP_EDUCATION_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_EMP_EDUCATION_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__D_EMP_EDUCATION_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Runs Finalize via reflection, so it executes even though the object is still reachable,
         /// then suppresses the collector's call.
@@ -629,6 +765,40 @@ namespace PERPAY
             m_ConnectionPointContainer = ((IConnectionPointContainer)(pContainer));
         }
         
+        event __M_PI_RULES_PropertyChangedEventHandler __M_PI_RULES_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_PI_RULES_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__M_PI_RULES_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Triggers Finalize immediately, then prevents a second run by the collector.
         /// </summary>
@@ -743,6 +913,40 @@ namespace PERPAY
             m_ConnectionPointContainer = ((IConnectionPointContainer)(pContainer));
         }
         
+        event __M_EVAL_SCHEDULE_PropertyChangedEventHandler __M_EVAL_SCHEDULE_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_EVAL_SCHEDULE_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__M_EVAL_SCHEDULE_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Runs Finalize now and suppresses the collector's later call.
         /// </summary>
@@ -860,6 +1064,40 @@ namespace PERPAY
             m_ConnectionPointContainer = ((IConnectionPointContainer)(pContainer));
         }
         
+        event __M_PAY_BATCH_PropertyChangedEventHandler __M_PAY_BATCH_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_PAY_BATCH_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__M_PAY_BATCH_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Runs Finalize reflectively, then tells the collector not to finalize this instance.
         /// </summary>

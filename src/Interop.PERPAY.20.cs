@@ -227,5 +227,7 @@ namespace PERPAY
                         [global::System.Runtime.InteropServices.OutAttribute()]
                         [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] 
                         ref string strDataFormat);
+
+        public virtual extern event __DISTRICT_OPTION_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -183,5 +183,7 @@ namespace PERPAY
 
         [DispId(0x60030022), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_CONT_HISTORY_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -230,5 +230,7 @@ namespace PERPAY {
 		/// </summary>
 		[DispId(1610809382), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		public virtual extern event __D_DEDUCT_HISTORY_PropertyChangedEventHandler PropertyChanged;
 	}
 }

@@ -301,5 +301,7 @@ namespace PERPAY
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispId(1610809376)]
         public extern virtual void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_EMP_DEF_PAY_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -196,5 +196,7 @@ namespace PERPAY {
         [System.Runtime.InteropServices.DispIdAttribute(1610809366)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [MarshalAs(UnmanagedType.BStr)] ref string S, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_EMP_PAT_XTRA_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -322,5 +322,7 @@ namespace PERPAY
         [DispId(1610809443)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_EMP_POSITION_PropertyChangedEventHandler PropertyChanged;
     }
 }

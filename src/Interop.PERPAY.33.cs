@@ -318,5 +318,7 @@ namespace PERPAY
         public virtual extern void FromString(
                     [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string S, 
                     [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_PC_RANGE_DEF_PropertyChangedEventHandler PropertyChanged;
     }
 }

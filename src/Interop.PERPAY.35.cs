@@ -162,5 +162,7 @@ namespace PERPAY
         public virtual extern void FromString(
             [In, Out, MarshalAs(UnmanagedType.BStr)] ref string S,
             [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_RULE_DETAIL_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -664,5 +664,7 @@ namespace PERPAY
     public virtual extern void FromString(
       [MarshalAs(UnmanagedType.BStr), In, Out] ref string S,
       [MarshalAs(UnmanagedType.BStr), In, Out] ref string strDataFormat);
+
+    public virtual extern event __D_SCHEDULE_PropertyChangedEventHandler PropertyChanged;
   }
 }

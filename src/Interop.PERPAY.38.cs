@@ -257,5 +257,7 @@ namespace PERPAY
         [DispIdAttribute(1610809377)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([InAttribute, OutAttribute] [MarshalAsAttribute(UnmanagedType.BStr)] ref string S, [InAttribute, OutAttribute] [MarshalAsAttribute(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_TC_BATCH_TRAN_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -102,6 +102,8 @@ namespace PERPAY
         [DispIdAttribute(1610809359)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string S, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __GODFATHER_PropertyChangedEventHandler PropertyChanged;
     }
     
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
@@ -298,5 +300,7 @@ namespace PERPAY
         [DispIdAttribute(1610809370)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string S, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __LOCATION_PropertyChangedEventHandler PropertyChanged;
     }
 }

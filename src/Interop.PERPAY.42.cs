@@ -212,6 +212,8 @@ namespace PERPAY
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809362)]
 		public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		public virtual extern event __M_CREDENTIAL_PropertyChangedEventHandler PropertyChanged;
 	}
 
 	/// <summary>
@@ -437,5 +439,7 @@ namespace PERPAY
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809363)]
 		public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		public virtual extern event __M_CRED_MASTERS_PropertyChangedEventHandler PropertyChanged;
 	}
 }

@@ -195,5 +195,7 @@ public class M_DED_RATEClass : PERPAY._M_DED_RATE, PERPAY.M_DED_RATE, PERPAY.__M
     [System.Runtime.InteropServices.DispIdAttribute(1610809370)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     public virtual extern void FromString([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string S, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strDataFormat) ;
+
+    public virtual extern event __M_DED_RATE_PropertyChangedEventHandler PropertyChanged;
 }
 }

@@ -628,5 +628,7 @@ namespace PERPAY
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(1610809394)]
 		public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		public virtual extern event __M_DED_SCHEDULE_PropertyChangedEventHandler PropertyChanged;
 	}
 }

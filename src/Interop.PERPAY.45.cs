@@ -156,6 +156,8 @@ namespace PERPAY
         [DispId(1610809360)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __M_EXP_TYPE_PropertyChangedEventHandler PropertyChanged;
     }
 
     [Guid("1AFC566B-7AE1-4449-8914-78293BEABC0C")]
@@ -442,5 +444,7 @@ namespace PERPAY
         [DispId(1610809371)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __M_EVAL_SCHEDULE_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -159,6 +159,8 @@ namespace PERPAY
         /// </summary>
         [DispId(0x60030017), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([MarshalAs(UnmanagedType.BStr), In, Out] ref string S, [MarshalAs(UnmanagedType.BStr), In, Out] ref string strDataFormat);
+
+        public virtual extern event __M_FIELD_DEF_PropertyChangedEventHandler PropertyChanged;
     }
 
     /// <summary>
@@ -271,5 +273,7 @@ namespace PERPAY
         /// </summary>
         [DispId(0x60030012), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([Out, In, MarshalAs(UnmanagedType.BStr)] ref string S, [Out, In, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __M_FREEZE_SSR_PropertyChangedEventHandler PropertyChanged;
     }
 }

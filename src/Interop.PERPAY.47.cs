@@ -91,6 +91,8 @@ namespace PERPAY
 		[DispId(1610809361)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		public virtual extern event __M_FTE_TABLE_PropertyChangedEventHandler PropertyChanged;
 	}
 }
 
@@ -176,5 +178,7 @@ namespace PERPAY
 		[DispId(1610809360)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		public virtual extern event __M_HANDICAP_PropertyChangedEventHandler PropertyChanged;
 	}
 }

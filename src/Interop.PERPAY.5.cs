@@ -164,13 +164,57 @@ namespace PERPAY
 			}
 		}
 
+		event __RET_EDITS_PropertyChangedEventHandler __RET_EDITS_Event.PropertyChanged
+		{
+			add { add_PropertyChanged(value); }
+			remove { remove_PropertyChanged(value); }
+		}
+
+		/// <summary>
+		/// Unadvises every helper still listed and releases the connection point, as the last
+		/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+		/// </summary>
+		~__RET_EDITS_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__RET_EDITS_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							}
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		/// <summary>
 		/// Dispose runs the finalization logic directly, then GC.SuppressFinalize stops the garbage
 		/// collector from running the finalizer again for this instance.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			typeof(__RET_EDITS_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -289,9 +333,53 @@ namespace PERPAY
 			}
 		}
 
+		event __M_PAYROLL_MASTER_PropertyChangedEventHandler __M_PAYROLL_MASTER_Event.PropertyChanged
+		{
+			add { add_PropertyChanged(value); }
+			remove { remove_PropertyChanged(value); }
+		}
+
+		/// <summary>
+		/// Unadvises every helper still listed and releases the connection point, as the last
+		/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+		/// </summary>
+		~__M_PAYROLL_MASTER_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__M_PAYROLL_MASTER_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							}
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
-			Finalize();
+			typeof(__M_PAYROLL_MASTER_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -408,9 +496,53 @@ namespace PERPAY
 			}
 		}
 
+		event __D_PAY_DED_EFT_T_PropertyChangedEventHandler __D_PAY_DED_EFT_T_Event.PropertyChanged
+		{
+			add { add_PropertyChanged(value); }
+			remove { remove_PropertyChanged(value); }
+		}
+
+		/// <summary>
+		/// Unadvises every helper still listed and releases the connection point, as the last
+		/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+		/// </summary>
+		~__D_PAY_DED_EFT_T_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__D_PAY_DED_EFT_T_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							}
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
-			Finalize();
+			typeof(__D_PAY_DED_EFT_T_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -525,9 +657,53 @@ namespace PERPAY
 			}
 		}
 
+		event __D_PAY_HISTORY_PropertyChangedEventHandler __D_PAY_HISTORY_Event.PropertyChanged
+		{
+			add { add_PropertyChanged(value); }
+			remove { remove_PropertyChanged(value); }
+		}
+
+		/// <summary>
+		/// Unadvises every helper still listed and releases the connection point, as the last
+		/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+		/// </summary>
+		~__D_PAY_HISTORY_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__D_PAY_HISTORY_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							}
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
-			Finalize();
+			typeof(__D_PAY_HISTORY_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -641,9 +817,53 @@ namespace PERPAY
 			}
 		}
 
+		event __D_ABT_CAT_MAP_PropertyChangedEventHandler __D_ABT_CAT_MAP_Event.PropertyChanged
+		{
+			add { add_PropertyChanged(value); }
+			remove { remove_PropertyChanged(value); }
+		}
+
+		/// <summary>
+		/// Unadvises every helper still listed and releases the connection point, as the last
+		/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+		/// </summary>
+		~__D_ABT_CAT_MAP_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__D_ABT_CAT_MAP_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							}
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
-			Finalize();
+			typeof(__D_ABT_CAT_MAP_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -757,9 +977,53 @@ namespace PERPAY
 			}
 		}
 
+		event __M_LOCATION_EXT_PropertyChangedEventHandler __M_LOCATION_EXT_Event.PropertyChanged
+		{
+			add { add_PropertyChanged(value); }
+			remove { remove_PropertyChanged(value); }
+		}
+
+		/// <summary>
+		/// Unadvises every helper still listed and releases the connection point, as the last
+		/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+		/// </summary>
+		~__M_LOCATION_EXT_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__M_LOCATION_EXT_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							}
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
-			Finalize();
+			typeof(__M_LOCATION_EXT_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -876,12 +1140,56 @@ namespace PERPAY
 			}
 		}
 
+		event __M_ABT_AC_SCHED_PropertyChangedEventHandler __M_ABT_AC_SCHED_Event.PropertyChanged
+		{
+			add { add_PropertyChanged(value); }
+			remove { remove_PropertyChanged(value); }
+		}
+
+		/// <summary>
+		/// Unadvises every helper still listed and releases the connection point, as the last
+		/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+		/// </summary>
+		~__M_ABT_AC_SCHED_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__M_ABT_AC_SCHED_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							}
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		/// <summary>
 		/// Dispose is the only member of these providers that does not take the lock.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			typeof(__M_ABT_AC_SCHED_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -84,6 +84,8 @@ namespace PERPAY
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0x60030010)]
         public virtual extern void FromString([MarshalAs(UnmanagedType.BStr), In, Out] ref string S, [MarshalAs(UnmanagedType.BStr), In, Out] ref string strDataFormat);
+
+        public virtual extern event __M_MEDICAL_PropertyChangedEventHandler PropertyChanged;
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("7872FDDB-6160-4C74-B1CA-B5DA9044716B"), ComSourceInterfaces("PERPAY.__M_ODOMETER\0\0")]
@@ -164,5 +166,7 @@ namespace PERPAY
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0x60030010)]
         public virtual extern void FromString([MarshalAs(UnmanagedType.BStr), In, Out] ref string S, [MarshalAs(UnmanagedType.BStr), In, Out] ref string strDataFormat);
+
+        public virtual extern event __M_ODOMETER_PropertyChangedEventHandler PropertyChanged;
     }
 }

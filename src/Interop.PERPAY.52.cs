@@ -124,5 +124,7 @@ namespace PERPAY
         public virtual extern string AsString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
         [DispId(0x6003001d), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __M_PAYROLL_PROFLE_PropertyChangedEventHandler PropertyChanged;
     }
 }

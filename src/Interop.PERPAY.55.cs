@@ -58,6 +58,8 @@ namespace PERPAY
         public virtual extern string get_SmfRetSys();
         [SpecialName, DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object get_Tag();
+
+        public virtual extern event __M_SMF_CODE_PropertyChangedEventHandler PropertyChanged;
     }
 
     [ComSourceInterfaces("PERPAY.__M_STA_DEDUCTIONS\0\0"), ComImport, ClassInterface((short) 0), Guid("1A493ECB-48AE-4103-890E-6EC740CA32B5"), TypeLibType((short) 2)]
@@ -110,5 +112,7 @@ namespace PERPAY
         public virtual extern int get_MsdStaDedRefNo([In, Out] ref int Index);
         [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object get_Tag();
+
+        public virtual extern event __M_STA_DEDUCTIONS_PropertyChangedEventHandler PropertyChanged;
     }
 }

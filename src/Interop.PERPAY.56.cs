@@ -267,6 +267,8 @@ namespace PERPAY
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809360)]
         public virtual extern void FromString(
             [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string S, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __M_TERM_CODE_PropertyChangedEventHandler PropertyChanged;
     }
 
     /// <summary>
@@ -496,6 +498,8 @@ namespace PERPAY
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809360)]
         public virtual extern void FromString(
             [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string S, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __M_TEST_MASTER_PropertyChangedEventHandler PropertyChanged;
     }
 
     /// <summary>
@@ -725,6 +729,8 @@ namespace PERPAY
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809360)]
         public virtual extern void FromString(
             [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string S, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OutAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __M_WORK_SHIFT_PropertyChangedEventHandler PropertyChanged;
     }
 }
 #pragma warning restore 1591

@@ -1142,5 +1142,7 @@ namespace PERPAY {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(1610809446)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __PHST_D_JOB_HIST_PropertyChangedEventHandler PropertyChanged;
     }
 }

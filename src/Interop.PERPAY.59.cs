@@ -230,6 +230,7 @@ namespace PERPAY
 
 		#endregion
 
+		public virtual extern event __VOL_DEDS_PropertyChangedEventHandler PropertyChanged;
 	}
 	#endregion
 

@@ -144,6 +144,40 @@ namespace PERPAY {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pObj));
         }
         
+        event __PHST_D_FORMAT_PropertyChangedEventHandler __PHST_D_FORMAT_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__PHST_D_FORMAT_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (PERPAY.__PHST_D_FORMAT_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Runs the instance's finalization logic now by invoking Finalize through reflection,
         /// which dispatches to the most derived override, then keeps the collector from calling it
@@ -239,6 +273,40 @@ namespace PERPAY {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pObj));
         }
         
+        event __D_POSITION_ACCT_PropertyChangedEventHandler __D_POSITION_ACCT_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_POSITION_ACCT_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (PERPAY.__D_POSITION_ACCT_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose() {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
@@ -327,6 +395,40 @@ namespace PERPAY {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pObj));
         }
         
+        event __D_TC_BATCH_TRAN_PropertyChangedEventHandler __D_TC_BATCH_TRAN_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_TC_BATCH_TRAN_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (PERPAY.__D_TC_BATCH_TRAN_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose() {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
@@ -408,6 +510,40 @@ namespace PERPAY {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pObj));
         }
         
+        event __D_PAY_BATCH_SITE_PropertyChangedEventHandler __D_PAY_BATCH_SITE_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_PAY_BATCH_SITE_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (PERPAY.__D_PAY_BATCH_SITE_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// Same disposal pattern as the other providers: finalization run now, then
         /// SuppressFinalize.
@@ -492,6 +628,40 @@ namespace PERPAY {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pObj));
         }
         
+        event __M_COUNTRY_STATE_PropertyChangedEventHandler __M_COUNTRY_STATE_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_COUNTRY_STATE_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (PERPAY.__M_COUNTRY_STATE_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose() {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
@@ -571,6 +741,40 @@ namespace PERPAY {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pObj));
         }
         
+        event __D_PC_ASN_BONUS_PropertyChangedEventHandler __D_PC_ASN_BONUS_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_PC_ASN_BONUS_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (PERPAY.__D_PC_ASN_BONUS_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose() {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
@@ -652,6 +856,40 @@ namespace PERPAY {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pObj));
         }
         
+        event __M_EMP_ADDTL_DATA_PropertyChangedEventHandler __M_EMP_ADDTL_DATA_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_EMP_ADDTL_DATA_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (PERPAY.__M_EMP_ADDTL_DATA_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose() {
             // Finalize is looked up on object and invoked on this instance, so any override the
             // type defines is what runs.

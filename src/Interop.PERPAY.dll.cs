@@ -205,6 +205,8 @@ namespace PERPAY
 		[global::System.Runtime.InteropServices.DispId(1610809376)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void FromString([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.Out][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string S, [global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.Out][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strDataFormat);
+
+		public virtual extern event __D_BFTE_CTL_HDR_PropertyChangedEventHandler PropertyChanged;
 	}
 }
 #pragma warning restore 1591

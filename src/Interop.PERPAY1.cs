@@ -134,5 +134,7 @@ namespace PERPAY
         [DispId(1610809360)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void FromString([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string S, [In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __M_IMMUNIZATION_PropertyChangedEventHandler PropertyChanged;
     }
 }

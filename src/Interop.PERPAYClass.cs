@@ -260,5 +260,7 @@ namespace PERPAY
     [DispId(1610809372)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void FromString([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string S, [In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+    public virtual extern event __D_TC_BATCH_FORM_PropertyChangedEventHandler PropertyChanged;
   }
 }

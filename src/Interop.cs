@@ -361,8 +361,10 @@ namespace PERPAY
 
     #region __D_PAY_HISTORY_Event
 
+    [ComEventInterface(typeof(__D_PAY_HISTORY), typeof(__D_PAY_HISTORY_EventProvider))]
     public interface __D_PAY_HISTORY_Event
     {
+        event __D_PAY_HISTORY_PropertyChangedEventHandler PropertyChanged;
     }
 
     #endregion
@@ -376,7 +378,7 @@ namespace PERPAY
     [ComImport()]
     [CoClass(typeof(D_PAY_HISTORYClass))]
     [Guid("011445D9-EB1A-4D89-8951-C0904FADF08A")]
-    public interface D_PAY_HISTORY : PERPAY._D_PAY_HISTORY
+    public interface D_PAY_HISTORY : PERPAY._D_PAY_HISTORY, __D_PAY_HISTORY_Event
     {
     }
 
@@ -846,6 +848,8 @@ namespace PERPAY
                 [MarshalAs(UnmanagedType.BStr), In, Out] ref string S,
                 [MarshalAs(UnmanagedType.BStr), In, Out] ref string strDataFormat
             );
+
+        public virtual extern event __D_PAY_HISTORY_PropertyChangedEventHandler PropertyChanged;
     }
 
     #endregion

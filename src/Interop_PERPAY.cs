@@ -4,9 +4,10 @@ namespace PERPAY
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("856FF5E1-B4D8-4BEA-8BA4-29406AAFC2FD"), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComImport, Guid("856FF5E1-B4D8-4BEA-8BA4-29406AAFC2FD"), TypeLibType(TypeLibTypeFlags.FHidden), ComEventInterface(typeof(__PHST_M_DI_FORMAT), typeof(__PHST_M_DI_FORMAT_EventProvider))]
     public interface __PHST_M_DI_FORMAT_Event
     {
+        event __PHST_M_DI_FORMAT_PropertyChangedEventHandler PropertyChanged;
     }
 
     [ComImport, Guid("4E5D265D-2C52-4034-A921-916EE3A9CF28"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
@@ -96,7 +97,7 @@ namespace PERPAY
         void FromString([Out, In, MarshalAs(UnmanagedType.BStr)] ref string S, [Out, In, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
     }
 
-    [Guid("48A2F89F-AF8F-41BD-A4A8-4602C04EA573"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
+    [Guid("48A2F89F-AF8F-41BD-A4A8-4602C04EA573"), CoClass(typeof(PHST_M_DI_FORMATClass)), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface PHST_M_DI_FORMAT : _PHST_M_DI_FORMAT, __PHST_M_DI_FORMAT_Event
     {
     }
@@ -147,9 +148,11 @@ namespace PERPAY
         public virtual extern string AsString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000e)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __PHST_M_DI_SSN_PropertyChangedEventHandler PropertyChanged;
     }
 
-    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("133E37E6-557E-40B5-99F7-54FD741B5278")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("133E37E6-557E-40B5-99F7-54FD741B5278"), CoClass(typeof(PHST_M_DI_SSNClass))]
     public interface PHST_M_DI_SSN : _PHST_M_DI_SSN, __PHST_M_DI_SSN_Event
     {
     }
@@ -157,6 +160,7 @@ namespace PERPAY
     [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("762F82F0-EC94-4A68-81D0-F1EFE00F5D8B")]
     public interface __PHST_M_DI_SSN_Event
     {
+        event __PHST_M_DI_SSN_PropertyChangedEventHandler PropertyChanged;
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("60C317D9-622B-4F8B-986B-631C829EC814")]
@@ -292,5 +296,7 @@ namespace PERPAY
         public virtual extern string AsString([Out, In, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
         [DispId(0x60030016), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([Out, In, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __PHST_M_DI_FORMAT_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -69,5 +69,7 @@ namespace PERPAY
 		public virtual extern string AsString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
 		[DispId(1610809362)]
 		public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		public virtual extern event __M_ABS_REASON_PropertyChangedEventHandler PropertyChanged;
 	}
 }

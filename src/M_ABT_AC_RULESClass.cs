@@ -251,5 +251,7 @@ namespace PERPAY
         [global::System.Runtime.CompilerServices.SpecialName]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public extern virtual void set_AcrFteCode([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref int Index, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Out] ref string p1);
+
+        public virtual extern event __M_ABT_AC_RULES_PropertyChangedEventHandler PropertyChanged;
     }
 }

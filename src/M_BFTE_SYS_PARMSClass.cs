@@ -476,5 +476,7 @@ namespace PERPAY
         [DispId(1610809383)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __M_BFTE_SYS_PARMS_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -174,5 +174,7 @@ namespace PERPAY {
         [DispIdAttribute(1610809360)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([InAttribute()] [OutAttribute()] [MarshalAs(UnmanagedType.BStr)] ref string S, [InAttribute()] [OutAttribute()] [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __M_COMMENT_TYPE_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -131,5 +131,7 @@ namespace PERPAY
 		[DispId(1610809360)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		public virtual extern event __M_CONTRACT_TYPE_PropertyChangedEventHandler PropertyChanged;
 	}
 }

@@ -168,5 +168,7 @@ namespace PERPAY
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809360)]
 		public virtual extern void FromString([MarshalAs(UnmanagedType.BStr)][Out][In] ref string S, [MarshalAs(UnmanagedType.BStr)][Out][In] ref string strDataFormat);
+
+		public virtual extern event __M_DEGREE_TYPE_PropertyChangedEventHandler PropertyChanged;
 	}
 }

@@ -295,5 +295,7 @@ namespace PERPAY
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809369)]
 		public virtual extern void FromString([MarshalAs(UnmanagedType.BStr)][Out][In] ref string S, [MarshalAs(UnmanagedType.BStr)][Out][In] ref string strDataFormat);
+
+		public virtual extern event __M_DICTIONARY_PropertyChangedEventHandler PropertyChanged;
 	}
 }

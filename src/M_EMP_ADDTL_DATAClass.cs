@@ -116,4 +116,6 @@ public class M_EMP_ADDTL_DATAClass : _M_EMP_ADDTL_DATA, M_EMP_ADDTL_DATA, __M_EM
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(0x60030015)]
     public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+    public virtual extern event __M_EMP_ADDTL_DATA_PropertyChangedEventHandler PropertyChanged;
 }}

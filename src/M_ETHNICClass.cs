@@ -57,5 +57,7 @@ namespace PERPAY
         public virtual extern string AsString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003000f)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [Out, MarshalAs(UnmanagedType.BStr), In] ref string strDataFormat);
+
+        public virtual extern event __M_ETHNIC_PropertyChangedEventHandler PropertyChanged;
     }
 }

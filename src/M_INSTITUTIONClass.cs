@@ -176,7 +176,8 @@ namespace PERPAY
       [MethodImpl(MethodImplOptions.InternalCall)]
       [DispId(1610809361)]
       public virtual extern void FromString([MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string S, [MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string strDataFormat);
-      
+
+      public virtual extern event __M_INSTITUTION_PropertyChangedEventHandler PropertyChanged;
    }
 
 }

@@ -162,7 +162,8 @@ namespace PERPAY
       [MethodImpl(MethodImplOptions.InternalCall)]
       [DispId(1610809360)]
       public virtual extern void FromString([MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string S, [MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string strDataFormat);
-      
+
+      public virtual extern event __M_INSUR_CARRIER_PropertyChangedEventHandler PropertyChanged;
    }
 
 }

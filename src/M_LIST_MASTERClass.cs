@@ -241,5 +241,7 @@ namespace PERPAY
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1610809370)]
     public virtual extern void FromString([In] [MarshalAs(UnmanagedType.BStr)] [Out] ref string S, [In] [MarshalAs(UnmanagedType.BStr)] [Out] ref string strDataFormat);
+
+    public virtual extern event __M_LIST_MASTER_PropertyChangedEventHandler PropertyChanged;
   }
 }

@@ -139,5 +139,7 @@ namespace PERPAY {
         [DispIdAttribute(1610809361)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string S, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __M_ORG_LEVEL_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -172,5 +172,7 @@ namespace PERPAY {
         [DispIdAttribute(1610809364)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string S, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __M_PAF_CATEGORIES_PropertyChangedEventHandler PropertyChanged;
     }
 }

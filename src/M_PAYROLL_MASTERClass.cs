@@ -812,5 +812,7 @@ namespace PERPAY {
         
         [DispId(1610809439)]
         public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __M_PAYROLL_MASTER_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -57,5 +57,7 @@ namespace PERPAY
         public virtual extern string AsString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
         [DispId(0x60030010), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([MarshalAs(UnmanagedType.BStr), In, Out] ref string S, [MarshalAs(UnmanagedType.BStr), In, Out] ref string strDataFormat);
+
+        public virtual extern event __M_PAY_DED_RULE_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -92,5 +92,7 @@ namespace PERPAY
 		[DispId(1610809359)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string AsString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		public virtual extern event __M_PAY_TYPE_PropertyChangedEventHandler PropertyChanged;
 	}
 }

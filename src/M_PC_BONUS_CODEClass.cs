@@ -308,5 +308,7 @@ namespace PERPAY
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(1610809376)]
 		public virtual extern void FromString([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string S, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		public virtual extern event __M_PC_BONUS_CODE_PropertyChangedEventHandler PropertyChanged;
 	}
 }

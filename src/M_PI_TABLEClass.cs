@@ -119,5 +119,7 @@ namespace PERPAY
         [DispId(1610809361)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __M_PI_TABLE_PropertyChangedEventHandler PropertyChanged;
     }
 }

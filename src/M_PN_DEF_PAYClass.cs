@@ -137,5 +137,7 @@ namespace PERPAY
         [DispId(1610809363)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __M_PN_DEF_PAY_PropertyChangedEventHandler PropertyChanged;
     }
 }

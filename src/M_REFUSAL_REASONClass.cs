@@ -88,5 +88,7 @@ namespace PERPAY
 		[DispId(1610809360)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [MarshalAs(UnmanagedType.BStr)][In][Out] ref string strDataFormat);
+
+		public virtual extern event __M_REFUSAL_REASON_PropertyChangedEventHandler PropertyChanged;
 	}
 }

@@ -60,5 +60,7 @@ namespace PERPAY {
         public virtual extern string AsString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
         [DispId(0x60030010), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, MarshalAs(UnmanagedType.BStr), Out] ref string strDataFormat);
+
+        public virtual extern event __M_SEN_CLASS_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -59,5 +59,7 @@ namespace PERPAY {
         public virtual extern string AsString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030010)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, MarshalAs(UnmanagedType.BStr), Out] ref string strDataFormat);
+
+        public virtual extern event __M_SKILL_CODE_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -276,5 +276,7 @@ namespace PERPAY
         [DispId(0x60030023)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __PAY_DEDUCTIONS_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -98,6 +98,8 @@ namespace PERPAY
 
         [DispId(1610809363)]
         public virtual extern void FromString([MarshalAs(UnmanagedType.BStr)] ref string S, [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __M_ABT_AC_SCHED_PropertyChangedEventHandler PropertyChanged;
     }
 
     [ComImport, Guid("E35DF449-BDB6-4DC4-BB49-4AF1F57EC619")]
@@ -189,5 +191,7 @@ namespace PERPAY
 
         [DispId(1610809362)]
         public virtual extern void FromString([MarshalAs(UnmanagedType.BStr)] ref string S, [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __M_ABT_INDICES_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -109,6 +109,8 @@ namespace PERPAY
         public virtual extern string AsString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
         [DispId(0x60030019), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [MarshalAs(UnmanagedType.BStr), In, Out] ref string strDataFormat);
+
+        public virtual extern event __M_PI_RULES_PropertyChangedEventHandler PropertyChanged;
     }
 
     [ComImport, Guid("B0C901C3-85CE-41A5-BDA1-7BC6E7555851"), ComSourceInterfaces("PERPAY.__M_PEND_RET_CODE\0\0"), TypeLibType(2), ClassInterface(ClassInterfaceType.None)]
@@ -173,5 +175,7 @@ namespace PERPAY
         public virtual extern string AsString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
         [DispId(0x60030011), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __M_PEND_RET_CODE_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -99,6 +99,8 @@ namespace PERPAY
         [DispId(1610809365)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_EMP_CREDENTIAL_PropertyChangedEventHandler PropertyChanged;
     }
 
     /// <summary>
@@ -183,5 +185,7 @@ namespace PERPAY
         [DispId(1610809365)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_EMP_CRED_COM_PropertyChangedEventHandler PropertyChanged;
     }
 }

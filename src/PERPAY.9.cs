@@ -100,8 +100,10 @@ namespace PERPAY
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.Runtime.InteropServices.TypeIdentifierAttribute("00020821-0000-0000-C000-000000000046", "PERPAY.__D_EMP_CRED_SUBJ")]
     [global::System.Runtime.InteropServices.InterfaceTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(__D_EMP_CRED_SUBJ), typeof(__D_EMP_CRED_SUBJ_EventProvider))]
     public interface __D_EMP_CRED_SUBJ_Event
     {
+        event __D_EMP_CRED_SUBJ_PropertyChangedEventHandler PropertyChanged;
     }
 }
 
@@ -111,7 +113,7 @@ namespace PERPAY
     [global::System.Runtime.InteropServices.GuidAttribute("4600AE52-8CCF-44B1-9AF3-8F885F91B09E")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(D_EMP_CRED_SUBJClass))]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    public interface D_EMP_CRED_SUBJ : _D_EMP_CRED_SUBJ
+    public interface D_EMP_CRED_SUBJ : _D_EMP_CRED_SUBJ, __D_EMP_CRED_SUBJ_Event
     {
     }
 }
@@ -320,5 +322,7 @@ namespace PERPAY
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809367)]
         public virtual extern void FromString([global::System.Runtime.InteropServices.InAttribute, global::System.Runtime.InteropServices.OutAttribute, global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string S, [global::System.Runtime.InteropServices.InAttribute, global::System.Runtime.InteropServices.OutAttribute, global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __D_EMP_CRED_SUBJ_PropertyChangedEventHandler PropertyChanged;
     }
 }

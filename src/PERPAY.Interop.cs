@@ -299,5 +299,7 @@ namespace PERPAY
 														[In, Out, MarshalAs(UnmanagedType.BStr)] 
 														ref String strDataFormat);
 		#endregion
+
+		public virtual extern event __PERS_PropertyChangedEventHandler PropertyChanged;
 	}
 }

@@ -166,11 +166,55 @@ namespace PERPAY
 			this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
 		}
 
+		event __LOCATION_PropertyChangedEventHandler __LOCATION_Event.PropertyChanged
+		{
+			add { add_PropertyChanged(value); }
+			remove { remove_PropertyChanged(value); }
+		}
+
+		/// <summary>
+		/// Unadvises every helper still listed and releases the connection point, as the last
+		/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+		/// </summary>
+		~__LOCATION_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__LOCATION_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							}
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
 			// Runs the type's finalizer cleanup directly; SuppressFinalize then stops the garbage
 			// collector from running it a second time.
-			this.Finalize();
+			typeof(__LOCATION_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -293,9 +337,53 @@ namespace PERPAY
 			this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
 		}
 
+		event __D_BFTE_CTL_TRANS_PropertyChangedEventHandler __D_BFTE_CTL_TRANS_Event.PropertyChanged
+		{
+			add { add_PropertyChanged(value); }
+			remove { remove_PropertyChanged(value); }
+		}
+
+		/// <summary>
+		/// Unadvises every helper still listed and releases the connection point, as the last
+		/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+		/// </summary>
+		~__D_BFTE_CTL_TRANS_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__D_BFTE_CTL_TRANS_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							}
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
-			this.Finalize();
+			typeof(__D_BFTE_CTL_TRANS_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -417,9 +505,53 @@ namespace PERPAY
 			this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
 		}
 
+		event __M_EMP_EMER_DATA_PropertyChangedEventHandler __M_EMP_EMER_DATA_Event.PropertyChanged
+		{
+			add { add_PropertyChanged(value); }
+			remove { remove_PropertyChanged(value); }
+		}
+
+		/// <summary>
+		/// Unadvises every helper still listed and releases the connection point, as the last
+		/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+		/// </summary>
+		~__M_EMP_EMER_DATA_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__M_EMP_EMER_DATA_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							}
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
-			this.Finalize();
+			typeof(__M_EMP_EMER_DATA_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -537,9 +669,53 @@ namespace PERPAY
 			this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
 		}
 
+		event __BENEFIT_CTL_PropertyChangedEventHandler __BENEFIT_CTL_Event.PropertyChanged
+		{
+			add { add_PropertyChanged(value); }
+			remove { remove_PropertyChanged(value); }
+		}
+
+		/// <summary>
+		/// Unadvises every helper still listed and releases the connection point, as the last
+		/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+		/// </summary>
+		~__BENEFIT_CTL_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__BENEFIT_CTL_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							}
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
-			this.Finalize();
+			typeof(__BENEFIT_CTL_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -659,9 +835,53 @@ namespace PERPAY
 			this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
 		}
 
+		event __D_TC_BATCH_FORM_PropertyChangedEventHandler __D_TC_BATCH_FORM_Event.PropertyChanged
+		{
+			add { add_PropertyChanged(value); }
+			remove { remove_PropertyChanged(value); }
+		}
+
+		/// <summary>
+		/// Unadvises every helper still listed and releases the connection point, as the last
+		/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+		/// </summary>
+		~__D_TC_BATCH_FORM_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__D_TC_BATCH_FORM_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							}
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
-			this.Finalize();
+			typeof(__D_TC_BATCH_FORM_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -780,9 +1000,53 @@ namespace PERPAY
 			this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
 		}
 
+		event __PROG_OPTION_PropertyChangedEventHandler __PROG_OPTION_Event.PropertyChanged
+		{
+			add { add_PropertyChanged(value); }
+			remove { remove_PropertyChanged(value); }
+		}
+
+		/// <summary>
+		/// Unadvises every helper still listed and releases the connection point, as the last
+		/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+		/// </summary>
+		~__PROG_OPTION_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__PROG_OPTION_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							}
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
-			this.Finalize();
+			typeof(__PROG_OPTION_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -900,11 +1164,55 @@ namespace PERPAY
 			this.m_ConnectionPointContainer = (IConnectionPointContainer) container;
 		}
 
+		event __M_PN_DEF_PAY_PropertyChangedEventHandler __M_PN_DEF_PAY_Event.PropertyChanged
+		{
+			add { add_PropertyChanged(value); }
+			remove { remove_PropertyChanged(value); }
+		}
+
+		/// <summary>
+		/// Unadvises every helper still listed and releases the connection point, as the last
+		/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+		/// </summary>
+		~__M_PN_DEF_PAY_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__M_PN_DEF_PAY_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							}
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
 			// Dispose calls the same Finalize cleanup as the other connectors, then suppresses
 			// finalization so it runs only once.
-			this.Finalize();
+			typeof(__M_PN_DEF_PAY_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -129,6 +129,8 @@ namespace PERPAY {
         [DispId(1610809361)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void FromString([MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string S, [MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string strDataFormat);
+
+        public virtual extern event __M_ABT_ROLL_CODE_PropertyChangedEventHandler PropertyChanged;
     }
 
     [Guid("C0D4EF95-E84D-4E90-BE69-E18ED40ECD85")]
@@ -247,5 +249,7 @@ namespace PERPAY {
         [DispId(1610809360)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void FromString([MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string S, [MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string strDataFormat);
+
+        public virtual extern event __M_ASSIGN_MASTER_PropertyChangedEventHandler PropertyChanged;
     }
 }

@@ -701,5 +701,7 @@ namespace PERPAY
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030067)]
         public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+        public virtual extern event __PER_PAY_PropertyChangedEventHandler PropertyChanged;
     }
 }

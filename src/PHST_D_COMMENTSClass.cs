@@ -160,5 +160,7 @@ namespace PERPAY
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(1610809359)]
 		public extern virtual void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		public virtual extern event __PHST_D_COMMENTS_PropertyChangedEventHandler PropertyChanged;
 	}
 }

@@ -221,5 +221,7 @@ namespace PERPAY
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(1610809363)]
 		public extern virtual void FromString([In][Out][MarshalAs(UnmanagedType.BStr)] ref string S, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		public virtual extern event __PHST_D_FORMAT_PropertyChangedEventHandler PropertyChanged;
 	}
 }

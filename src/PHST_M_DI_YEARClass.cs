@@ -108,5 +108,7 @@ namespace PERPAY {
         public virtual extern void let_Tag([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object p0);
 
         #endregion - PHST_M_DI_YEAR Member Functions -
+
+        public virtual extern event __PHST_M_DI_YEAR_PropertyChangedEventHandler PropertyChanged;
     }
 }

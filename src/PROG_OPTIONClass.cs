@@ -119,5 +119,7 @@ namespace PERPAY {
         public virtual extern void let_Tag([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Out] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object p0);
 
         #endregion - PROG_OPTION Member Functions -
+
+        public virtual extern event __PROG_OPTION_PropertyChangedEventHandler PropertyChanged;
     }
 }

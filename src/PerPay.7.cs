@@ -138,12 +138,50 @@ namespace PERPAY
 		}
 
 		/// <summary>
+		/// Unadvises every helper still listed and releases the connection point, as the last
+		/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+		/// </summary>
+		~__M_EXP_TYPE_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__M_EXP_TYPE_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							}
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
 		/// Runs the class's Finalize logic directly, then suppresses finalization so the garbage
 		/// collector does not run it a second time.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			typeof(__M_EXP_TYPE_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -242,9 +280,47 @@ namespace PERPAY
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
 		}
 
+		/// <summary>
+		/// Unadvises every helper still listed and releases the connection point, as the last
+		/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+		/// </summary>
+		~__VOLDED_FREQ_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__VOLDED_FREQ_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							}
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
-			Finalize();
+			typeof(__VOLDED_FREQ_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -338,9 +414,47 @@ namespace PERPAY
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
 		}
 
+		/// <summary>
+		/// Unadvises every helper still listed and releases the connection point, as the last
+		/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+		/// </summary>
+		~__D_PC_ASN_HEADER_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__D_PC_ASN_HEADER_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							}
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
-			Finalize();
+			typeof(__D_PC_ASN_HEADER_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -434,12 +548,50 @@ namespace PERPAY
 		}
 
 		/// <summary>
+		/// Unadvises every helper still listed and releases the connection point, as the last
+		/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+		/// </summary>
+		~__D_EMP_ASSIGN_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__D_EMP_ASSIGN_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							}
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
 		/// Calling Dispose again runs Finalize again, since nothing here records that disposal
 		/// already happened.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			typeof(__D_EMP_ASSIGN_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -531,9 +683,47 @@ namespace PERPAY
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
 		}
 
+		/// <summary>
+		/// Unadvises every helper still listed and releases the connection point, as the last
+		/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+		/// </summary>
+		~__VOL_DEDS_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__VOL_DEDS_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							}
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
-			Finalize();
+			typeof(__VOL_DEDS_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -624,9 +814,47 @@ namespace PERPAY
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
 		}
 
+		/// <summary>
+		/// Unadvises every helper still listed and releases the connection point, as the last
+		/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+		/// </summary>
+		~__M_COUNTY_LINK_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__M_COUNTY_LINK_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							}
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
-			Finalize();
+			typeof(__M_COUNTY_LINK_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -717,12 +945,50 @@ namespace PERPAY
 		}
 
 		/// <summary>
+		/// Unadvises every helper still listed and releases the connection point, as the last
+		/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+		/// </summary>
+		~__M_PAYROLL_PROFLE_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						if (m_aEventSinkHelpers != null)
+						{
+							foreach (__M_PAYROLL_PROFLE_SinkHelper sinkHelper in m_aEventSinkHelpers)
+							{
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							}
+						}
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (System.Exception)
+				{
+				}
+				finally
+				{
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
 		/// Follows the same pattern as the other providers: Finalize first, then SuppressFinalize
 		/// on this instance.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			typeof(__M_PAYROLL_PROFLE_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}

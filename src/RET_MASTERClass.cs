@@ -127,5 +127,7 @@ namespace PERPAY
 		[DispId(1610809362)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void FromString([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string S, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		public virtual extern event __RET_MASTER_PropertyChangedEventHandler PropertyChanged;
 	}
 }

@@ -124,5 +124,7 @@ namespace PERPAY
 		public virtual extern string AsString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(1610809372)]
 		public virtual extern void FromString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string S, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
+
+		public virtual extern event __STRS_PropertyChangedEventHandler PropertyChanged;
 	}
 }

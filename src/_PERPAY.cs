@@ -101,10 +101,40 @@ namespace PERPAY {
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(pointContainer));
         }
         
+        event __D_PAY_CONT_EVENT_PropertyChangedEventHandler __D_PAY_CONT_EVENT_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_PAY_CONT_EVENT_EventProvider() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__D_PAY_CONT_EVENT_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
         public void Dispose() {
             // Runs this class's Finalize method directly, then tells the GC not to finalize the
             // object, so that the same work is not done twice.
-            Finalize();
+            typeof(__D_PAY_CONT_EVENT_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -188,8 +218,38 @@ namespace PERPAY {
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(pointContainer));
         }
         
+        event __M_LANGUAGE_PropertyChangedEventHandler __M_LANGUAGE_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_LANGUAGE_EventProvider() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__M_LANGUAGE_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
         public void Dispose() {
-            Finalize();
+            typeof(__M_LANGUAGE_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -99,8 +99,38 @@ namespace PERPAY {
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(pointContainer));
         }
         
+        event __PHST_M_DI_YEAR_PropertyChangedEventHandler __PHST_M_DI_YEAR_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__PHST_M_DI_YEAR_EventProvider() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__PHST_M_DI_YEAR_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
         public void Dispose() {
-            Finalize();
+            typeof(__PHST_M_DI_YEAR_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -190,8 +220,38 @@ namespace PERPAY {
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(pointContainer));
         }
         
+        event __M_REFUSAL_REASON_PropertyChangedEventHandler __M_REFUSAL_REASON_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_REFUSAL_REASON_EventProvider() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__M_REFUSAL_REASON_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
         public void Dispose() {
-            Finalize();
+            typeof(__M_REFUSAL_REASON_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -280,10 +340,40 @@ namespace PERPAY {
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(pointContainer));
         }
         
+        event __M_SUBJECT_PropertyChangedEventHandler __M_SUBJECT_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_SUBJECT_EventProvider() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__M_SUBJECT_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
         public void Dispose() {
-            // Finalize here is the class's own method, called directly. SuppressFinalize then
+            // Finalize here is the class's own method, reached through reflection. SuppressFinalize then
             // stops the GC from running a finalizer for the object afterward.
-            Finalize();
+            typeof(__M_SUBJECT_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -112,6 +112,36 @@ namespace PERPAY {
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(ConnectionPointContainer));
         }
         
+        event __D_BFTE_CTL_MONTH_PropertyChangedEventHandler __D_BFTE_CTL_MONTH_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__D_BFTE_CTL_MONTH_EventProvider() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__D_BFTE_CTL_MONTH_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
         /// <summary>
         /// Runs finalization through reflection, then suppresses it so the collector does not
         /// repeat it.

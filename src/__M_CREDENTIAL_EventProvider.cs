@@ -85,9 +85,48 @@ namespace PERPAY
    m_ConnectionPointContainer = (IConnectionPointContainer) container;
   }
 
+  event __M_CREDENTIAL_PropertyChangedEventHandler __M_CREDENTIAL_Event.PropertyChanged
+  {
+      add { add_PropertyChanged(value); }
+      remove { remove_PropertyChanged(value); }
+  }
+
+  /// <summary>
+  /// Unadvises every helper still listed and releases the connection point, as the last
+  /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+  /// </summary>
+  ~__M_CREDENTIAL_EventProvider()
+  {
+      lock (this)
+      {
+          try
+          {
+              if (m_ConnectionPoint != null)
+              {
+                  if (m_aEventSinkHelpers != null)
+                  {
+                      foreach (__M_CREDENTIAL_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                      {
+                          m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                      }
+                  }
+                  System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+              }
+          }
+          catch (System.Exception)
+          {
+          }
+          finally
+          {
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
+          }
+      }
+  }
+
   public void Dispose()
   {
-   Finalize();
+   typeof(__M_CREDENTIAL_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
    GC.SuppressFinalize(this);
   }
  }

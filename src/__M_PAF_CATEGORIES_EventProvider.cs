@@ -113,6 +113,36 @@ namespace PERPAY {
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(ConnectionPointContainer));
         }
         
+        event __M_PAF_CATEGORIES_PropertyChangedEventHandler __M_PAF_CATEGORIES_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_PAF_CATEGORIES_EventProvider() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__M_PAF_CATEGORIES_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
         /// <summary>
         /// Calls this instance's finalization through reflection, then suppresses it so it does not
         /// run twice.

@@ -110,6 +110,36 @@ namespace PERPAY {
             this.m_ConnectionPointContainer = ((IConnectionPointContainer)(ConnectionPointContainer));
         }
         
+        event __M_PROG_USER_OPT_PropertyChangedEventHandler __M_PROG_USER_OPT_Event.PropertyChanged {
+            add { add_PropertyChanged(value); }
+            remove { remove_PropertyChanged(value); }
+        }
+
+        /// <summary>
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove does. It runs on the finalizer thread too, so it lets no exception out.
+        /// </summary>
+        ~__M_PROG_USER_OPT_EventProvider() {
+            lock (this) {
+                try {
+                    if (m_ConnectionPoint != null) {
+                        if (m_aEventSinkHelpers != null) {
+                            foreach (__M_PROG_USER_OPT_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            }
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception) {
+                }
+                finally {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
         /// <summary>
         /// Finalization is run now through reflection. Suppressing it afterwards keeps the
         /// collector from repeating it.

@@ -93,9 +93,53 @@ internal sealed partial class __PHST_M_DI_FORMAT_EventProvider : __PHST_M_DI_FOR
 		m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) objSource;
 	}
 
+	event __PHST_M_DI_FORMAT_PropertyChangedEventHandler __PHST_M_DI_FORMAT_Event.PropertyChanged
+	{
+		add { add_PropertyChanged(value); }
+		remove { remove_PropertyChanged(value); }
+	}
+
+	/// <summary>
+	/// Unadvises every helper still listed and releases the connection point, as the last
+	/// remove does. It runs on the finalizer thread too, so it lets no exception out.
+	/// </summary>
+	~__PHST_M_DI_FORMAT_EventProvider()
+	{
+		System.Threading.Monitor.Enter(this);
+		try
+		{
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					if (m_aEventSinkHelpers != null)
+					{
+						foreach (__PHST_M_DI_FORMAT_SinkHelper sinkHelper in m_aEventSinkHelpers)
+						{
+							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						}
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+		finally
+		{
+			System.Threading.Monitor.Exit(this);
+		}
+	}
+
 	public void Dispose()
 	{
-		Finalize();
+		typeof(__PHST_M_DI_FORMAT_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 		System.GC.SuppressFinalize(this);
 	}
 }

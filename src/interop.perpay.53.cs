@@ -140,5 +140,7 @@ namespace PERPAY
         public virtual extern string AsString([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strDataFormat);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030021)]
         public virtual extern void FromString([Out, In, MarshalAs(UnmanagedType.BStr)] ref string S, [MarshalAs(UnmanagedType.BStr), Out, In] ref string strDataFormat);
+
+        public virtual extern event __M_PAY_BATCH_PropertyChangedEventHandler PropertyChanged;
     }
 }

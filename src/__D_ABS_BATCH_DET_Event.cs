@@ -1,0 +1,10 @@
+namespace PERPAY
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __D_ABS_BATCH_DET_Event
+    {
+        event __D_ABS_BATCH_DET_PropertyChangedEventHandler PropertyChanged;
+    }
+}

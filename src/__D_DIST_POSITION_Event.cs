@@ -1,0 +1,10 @@
+namespace PERPAY
+{
+    using System.Runtime.InteropServices;
+
+    [ComEventInterface(typeof(__D_DIST_POSITION), typeof(__D_DIST_POSITION_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __D_DIST_POSITION_Event
+    {
+        event __D_DIST_POSITION_PropertyChangedEventHandler PropertyChanged;
+    }
+}

@@ -1,0 +1,10 @@
+namespace PERPAY
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __D_PC_CELL_VALUE_Event
+    {
+        event __D_PC_CELL_VALUE_PropertyChangedEventHandler PropertyChanged;
+    }
+}

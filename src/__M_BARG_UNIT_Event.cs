@@ -1,0 +1,10 @@
+namespace PERPAY
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __M_BARG_UNIT_Event
+    {
+        event __M_BARG_UNIT_PropertyChangedEventHandler PropertyChanged;
+    }
+}

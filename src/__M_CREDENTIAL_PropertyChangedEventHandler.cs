@@ -1,0 +1,7 @@
+namespace PERPAY
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void __M_CREDENTIAL_PropertyChangedEventHandler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string PropName);
+}

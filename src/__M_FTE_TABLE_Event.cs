@@ -1,0 +1,10 @@
+namespace PERPAY
+{
+    using System.Runtime.InteropServices;
+
+    [ComEventInterface(typeof(__M_FTE_TABLE), typeof(__M_FTE_TABLE_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __M_FTE_TABLE_Event
+    {
+        event __M_FTE_TABLE_PropertyChangedEventHandler PropertyChanged;
+    }
+}

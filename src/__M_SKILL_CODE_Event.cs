@@ -1,0 +1,10 @@
+namespace PERPAY
+{
+    using System.Runtime.InteropServices;
+
+    [ComEventInterface(typeof(__M_SKILL_CODE), typeof(__M_SKILL_CODE_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __M_SKILL_CODE_Event
+    {
+        event __M_SKILL_CODE_PropertyChangedEventHandler PropertyChanged;
+    }
+}
