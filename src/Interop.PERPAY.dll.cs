@@ -2,6 +2,7 @@
 namespace PERPAY
 {
 	[global::System.Runtime.InteropServices.Guid("40CA76A0-F79E-4728-9105-85E1A49025F5")]
+	[global::System.Runtime.InteropServices.ComImport]
 	[global::System.Runtime.InteropServices.CoClass(typeof(D_BFTE_CTL_HDRClass))]
 	public interface D_BFTE_CTL_HDR : _D_BFTE_CTL_HDR, __D_BFTE_CTL_HDR_Event
 	{
