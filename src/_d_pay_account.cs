@@ -41,58 +41,32 @@ namespace PERPAY
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030001), SpecialName] void set_PpaYrNo([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
         [DispId(0x68030000), SpecialName, MethodImpl(MethodImplOptions.InternalCall)] void set_Tag([In, Out, MarshalAs(UnmanagedType.Struct)] ref object p0);
 
-        // properties
-        [DispId(0x68030019)]
-        QSSDictionary ExtraData { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x68030018)]
-        bool IsEmpty { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x68030017)]
-        int PpaAcctSeqNo { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x68030016)]
-        string PpaAcctclass { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x68030015)]
-        string PpaActive { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x68030014)]
-        string PpaAdj { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x68030013)]
-        DateTime PpaAuditDate { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x68030012)]
-        string PpaAuditId { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x68030011)]
-        int PpaAuditTime { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x68030010)]
-        string PpaBen { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x6803000F)]
-        string PpaDiSsn { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x6803000E)]
-        string PpaFicaGroup { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x6803000D)]
-        decimal PpaFtdPaid { [return: MarshalAs(UnmanagedType.Currency)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x6803000C)]
-        decimal PpaFtdUnits { [return: MarshalAs(UnmanagedType.Currency)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x6803000B)]
-        string PpaMf { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x6803000A)]
-        decimal PpaPercent { [return: MarshalAs(UnmanagedType.Currency)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x68030009)]
-        int PpaSeqNo { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x68030008)]
-        string PpaSource { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x68030007)]
-        int PpaSsn { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x68030006)]
-        int PpaSsn0 { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x68030005)]
-        string PpaSui { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x68030004)]
-        string PpaTwin { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x68030003)]
-        string PpaType { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x68030002)]
-        decimal PpaUnits { [return: MarshalAs(UnmanagedType.Currency)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x68030001)]
-        string PpaYrNo { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x68030000)]
-        object Tag { [return: MarshalAs(UnmanagedType.Struct)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        // property getters
+        [DispId(0x68030019), MethodImpl(MethodImplOptions.InternalCall), SpecialName] [return: MarshalAs(UnmanagedType.Interface)] QSSDictionary get_ExtraData();
+        [DispId(0x68030018), MethodImpl(MethodImplOptions.InternalCall), SpecialName] bool get_IsEmpty();
+        [DispId(0x68030017), MethodImpl(MethodImplOptions.InternalCall), SpecialName] int get_PpaAcctSeqNo();
+        [DispId(0x68030016), MethodImpl(MethodImplOptions.InternalCall), SpecialName] [return: MarshalAs(UnmanagedType.BStr)] string get_PpaAcctclass();
+        [DispId(0x68030015), MethodImpl(MethodImplOptions.InternalCall), SpecialName] [return: MarshalAs(UnmanagedType.BStr)] string get_PpaActive();
+        [DispId(0x68030014), MethodImpl(MethodImplOptions.InternalCall), SpecialName] [return: MarshalAs(UnmanagedType.BStr)] string get_PpaAdj();
+        [DispId(0x68030013), MethodImpl(MethodImplOptions.InternalCall), SpecialName] DateTime get_PpaAuditDate();
+        [DispId(0x68030012), MethodImpl(MethodImplOptions.InternalCall), SpecialName] [return: MarshalAs(UnmanagedType.BStr)] string get_PpaAuditId();
+        [DispId(0x68030011), MethodImpl(MethodImplOptions.InternalCall), SpecialName] int get_PpaAuditTime();
+        [DispId(0x68030010), MethodImpl(MethodImplOptions.InternalCall), SpecialName] [return: MarshalAs(UnmanagedType.BStr)] string get_PpaBen();
+        [DispId(0x6803000F), MethodImpl(MethodImplOptions.InternalCall), SpecialName] [return: MarshalAs(UnmanagedType.BStr)] string get_PpaDiSsn();
+        [DispId(0x6803000E), MethodImpl(MethodImplOptions.InternalCall), SpecialName] [return: MarshalAs(UnmanagedType.BStr)] string get_PpaFicaGroup();
+        [DispId(0x6803000D), MethodImpl(MethodImplOptions.InternalCall), SpecialName] [return: MarshalAs(UnmanagedType.Currency)] decimal get_PpaFtdPaid();
+        [DispId(0x6803000C), MethodImpl(MethodImplOptions.InternalCall), SpecialName] [return: MarshalAs(UnmanagedType.Currency)] decimal get_PpaFtdUnits();
+        [DispId(0x6803000B), MethodImpl(MethodImplOptions.InternalCall), SpecialName] [return: MarshalAs(UnmanagedType.BStr)] string get_PpaMf();
+        [DispId(0x6803000A), MethodImpl(MethodImplOptions.InternalCall), SpecialName] [return: MarshalAs(UnmanagedType.Currency)] decimal get_PpaPercent();
+        [DispId(0x68030009), MethodImpl(MethodImplOptions.InternalCall), SpecialName] int get_PpaSeqNo();
+        [DispId(0x68030008), MethodImpl(MethodImplOptions.InternalCall), SpecialName] [return: MarshalAs(UnmanagedType.BStr)] string get_PpaSource();
+        [DispId(0x68030007), MethodImpl(MethodImplOptions.InternalCall), SpecialName] int get_PpaSsn();
+        [DispId(0x68030006), MethodImpl(MethodImplOptions.InternalCall), SpecialName] int get_PpaSsn0();
+        [DispId(0x68030005), MethodImpl(MethodImplOptions.InternalCall), SpecialName] [return: MarshalAs(UnmanagedType.BStr)] string get_PpaSui();
+        [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall), SpecialName] [return: MarshalAs(UnmanagedType.BStr)] string get_PpaTwin();
+        [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall), SpecialName] [return: MarshalAs(UnmanagedType.BStr)] string get_PpaType();
+        [DispId(0x68030002), MethodImpl(MethodImplOptions.InternalCall), SpecialName] [return: MarshalAs(UnmanagedType.Currency)] decimal get_PpaUnits();
+        [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall), SpecialName] [return: MarshalAs(UnmanagedType.BStr)] string get_PpaYrNo();
+        [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall), SpecialName] [return: MarshalAs(UnmanagedType.Struct)] object get_Tag();
     }
 }
