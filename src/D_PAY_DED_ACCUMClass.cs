@@ -12,242 +12,214 @@ namespace PERPAY
     [ComSourceInterfaces("PERPAY.__D_PAY_DED_ACCUM" + "\0\0")]
     public class D_PAY_DED_ACCUMClass : _D_PAY_DED_ACCUM, D_PAY_DED_ACCUM, __D_PAY_DED_ACCUM_Event
     {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027089)]
-        public virtual extern QSSDictionary ExtraData
-        {
+        public virtual extern void set_ExtraData([param: In,
+            Out]
             [param: MarshalAs(UnmanagedType.Interface)]
-            [param: In,
-                Out]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027089)]
-            set;
-            [return: MarshalAs(UnmanagedType.Interface)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027089)]
-            get; }
+            ref QSSDictionary p0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027089)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern QSSDictionary get_ExtraData();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027088)]
-        public virtual extern bool IsEmpty
-        {
-            [param: In,
-                Out]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027088)]
-            set;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027088)]
-            get; }
+        public virtual extern void set_IsEmpty([param: In,
+            Out]
+            ref bool p0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027088)]
+        public virtual extern bool get_IsEmpty();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027087)]
-        public virtual extern decimal PdaAccumAmount
-        {
+        public virtual extern void set_PdaAccumAmount([param: In,
+            Out]
             [param: MarshalAs(UnmanagedType.Currency)]
-            [param: In,
-                Out]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027087)]
-            set;
-            [return: MarshalAs(UnmanagedType.Currency)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027087)]
-            get; }
+            ref decimal p0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027087)]
+        [return: MarshalAs(UnmanagedType.Currency)]
+        public virtual extern decimal get_PdaAccumAmount();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027086)]
-        public virtual extern DateTime PdaAuditDate
-        {
-            [param: In,
-                Out]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027086)]
-            set;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027086)]
-            get; }
+        public virtual extern void set_PdaAuditDate([param: In,
+            Out]
+            ref DateTime p0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027086)]
+        public virtual extern DateTime get_PdaAuditDate();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027085)]
-        public virtual extern string PdaAuditId
-        {
+        public virtual extern void set_PdaAuditId([param: In,
+            Out]
             [param: MarshalAs(UnmanagedType.BStr)]
-            [param: In,
-                Out]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027085)]
-            set;
-            [return: MarshalAs(UnmanagedType.BStr)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027085)]
-            get; }
+            ref string p0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027085)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_PdaAuditId();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027084)]
-        public virtual extern int PdaAuditTime
-        {
-            [param: In,
-                Out]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027084)]
-            set;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027084)]
-            get; }
+        public virtual extern void set_PdaAuditTime([param: In,
+            Out]
+            ref int p0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027084)]
+        public virtual extern int get_PdaAuditTime();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027083)]
-        public virtual extern string PdaDiNo
-        {
+        public virtual extern void set_PdaDiNo([param: In,
+            Out]
             [param: MarshalAs(UnmanagedType.BStr)]
-            [param: In,
-                Out]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027083)]
-            set;
-            [return: MarshalAs(UnmanagedType.BStr)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027083)]
-            get; }
+            ref string p0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027083)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_PdaDiNo();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027082)]
-        public virtual extern string PdaDiSsn
-        {
+        public virtual extern void set_PdaDiSsn([param: In,
+            Out]
             [param: MarshalAs(UnmanagedType.BStr)]
-            [param: In,
-                Out]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027082)]
-            set;
-            [return: MarshalAs(UnmanagedType.BStr)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027082)]
-            get; }
+            ref string p0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027082)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_PdaDiSsn();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027081)]
-        public virtual extern string PdaDiSsnVd
-        {
+        public virtual extern void set_PdaDiSsnVd([param: In,
+            Out]
             [param: MarshalAs(UnmanagedType.BStr)]
-            [param: In,
-                Out]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027081)]
-            set;
-            [return: MarshalAs(UnmanagedType.BStr)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027081)]
-            get; }
+            ref string p0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027081)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_PdaDiSsnVd();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027080)]
-        public virtual extern string PdaDiVd
-        {
+        public virtual extern void set_PdaDiVd([param: In,
+            Out]
             [param: MarshalAs(UnmanagedType.BStr)]
-            [param: In,
-                Out]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027080)]
-            set;
-            [return: MarshalAs(UnmanagedType.BStr)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027080)]
-            get; }
+            ref string p0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027080)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_PdaDiVd();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027079)]
-        public virtual extern string PdaRfu
-        {
+        public virtual extern void set_PdaRfu([param: In,
+            Out]
             [param: MarshalAs(UnmanagedType.BStr)]
-            [param: In,
-                Out]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027079)]
-            set;
-            [return: MarshalAs(UnmanagedType.BStr)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027079)]
-            get; }
+            ref string p0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027079)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_PdaRfu();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027078)]
-        public virtual extern int PdaSsn
-        {
-            [param: In,
-                Out]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027078)]
-            set;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027078)]
-            get; }
+        public virtual extern void set_PdaSsn([param: In,
+            Out]
+            ref int p0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027078)]
+        public virtual extern int get_PdaSsn();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027077)]
-        public virtual extern int PdaSsn0
-        {
-            [param: In,
-                Out]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027077)]
-            set;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027077)]
-            get; }
+        public virtual extern void set_PdaSsn0([param: In,
+            Out]
+            ref int p0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027077)]
+        public virtual extern int get_PdaSsn0();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027076)]
-        public virtual extern int PdaSsn2
-        {
-            [param: In,
-                Out]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027076)]
-            set;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027076)]
-            get; }
+        public virtual extern void set_PdaSsn2([param: In,
+            Out]
+            ref int p0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027076)]
+        public virtual extern int get_PdaSsn2();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027075)]
-        public virtual extern int PdaSsn20
-        {
-            [param: In,
-                Out]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027075)]
-            set;
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027075)]
-            get; }
+        public virtual extern void set_PdaSsn20([param: In,
+            Out]
+            ref int p0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027075)]
+        public virtual extern int get_PdaSsn20();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027074)]
-        public virtual extern string PdaVdNo
-        {
+        public virtual extern void set_PdaVdNo([param: In,
+            Out]
             [param: MarshalAs(UnmanagedType.BStr)]
-            [param: In,
-                Out]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027074)]
-            set;
-            [return: MarshalAs(UnmanagedType.BStr)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027074)]
-            get; }
+            ref string p0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027074)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_PdaVdNo();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027073)]
-        public virtual extern string PdaVdNo2
-        {
+        public virtual extern void set_PdaVdNo2([param: In,
+            Out]
             [param: MarshalAs(UnmanagedType.BStr)]
-            [param: In,
-                Out]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027073)]
-            set;
-            [return: MarshalAs(UnmanagedType.BStr)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027073)]
-            get; }
+            ref string p0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027073)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_PdaVdNo2();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1745027072)]
-        public virtual extern object Tag
-        {
+        public virtual extern void let_Tag([param: In,
+            Out]
             [param: MarshalAs(UnmanagedType.Struct)]
-            [param: In,
-                Out]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027072)]
-            set;[return: MarshalAs(UnmanagedType.Struct)]
-            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-            [DispId(1745027072)]
-            get; }
+            ref object p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027072)]
+        public virtual extern void set_Tag([param: In,
+            Out]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            ref object p0);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1745027072)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object get_Tag();
 
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

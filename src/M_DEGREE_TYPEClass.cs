@@ -12,149 +12,92 @@ namespace PERPAY
 	[ClassInterface(ClassInterfaceType.None)]
 	public class M_DEGREE_TYPEClass : _M_DEGREE_TYPE, M_DEGREE_TYPE, __M_DEGREE_TYPE_Event
 	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027083)]
-		public virtual extern DateTime AuditDate
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[DispId(1745027083)]
-			get;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: In]
-			[param: Out]
-			[DispId(1745027083)]
-			set;
-		}
+		public virtual extern void set_AuditDate([Out][In] ref DateTime p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027083)]
+		public virtual extern DateTime get_AuditDate();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027082)]
-		public virtual extern string AuditId
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			[DispId(1745027082)]
-			get;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027082)]
-			set;
-		}
+		public virtual extern void set_AuditId([MarshalAs(UnmanagedType.BStr)][Out][In] ref string p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027082)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_AuditId();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027081)]
-		public virtual extern int AuditTime
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[DispId(1745027081)]
-			get;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: In]
-			[param: Out]
-			[DispId(1745027081)]
-			set;
-		}
+		public virtual extern void set_AuditTime([Out][In] ref int p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027081)]
+		public virtual extern int get_AuditTime();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027080)]
-		public virtual extern string code
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			[DispId(1745027080)]
-			get;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027080)]
-			set;
-		}
+		public virtual extern void set_code([MarshalAs(UnmanagedType.BStr)][Out][In] ref string p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027080)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_code();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027077)]
-		public virtual extern string Dist
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			[DispId(1745027077)]
-			get;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027077)]
-			set;
-		}
+		public virtual extern void set_Dist([MarshalAs(UnmanagedType.BStr)][Out][In] ref string p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027077)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_Dist();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027076)]
-		public virtual extern QSSDictionary ExtraData
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: MarshalAs(UnmanagedType.Interface)]
-			[DispId(1745027076)]
-			get;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: MarshalAs(UnmanagedType.Interface)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027076)]
-			set;
-		}
+		public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface)][Out][In] ref QSSDictionary p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027076)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern QSSDictionary get_ExtraData();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027075)]
-		public virtual extern bool IsEmpty
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[DispId(1745027075)]
-			get;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: In]
-			[param: Out]
-			[DispId(1745027075)]
-			set;
-		}
+		public virtual extern void set_IsEmpty([Out][In] ref bool p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027075)]
+		public virtual extern bool get_IsEmpty();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027074)]
-		public virtual extern string Name
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			[DispId(1745027074)]
-			get;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027074)]
-			set;
-		}
+		public virtual extern void set_Name([MarshalAs(UnmanagedType.BStr)][Out][In] ref string p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027074)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_Name();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027073)]
-		public virtual extern string NameAbbr
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			[DispId(1745027073)]
-			get;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027073)]
-			set;
-		}
+		public virtual extern void set_NameAbbr([MarshalAs(UnmanagedType.BStr)][Out][In] ref string p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027073)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_NameAbbr();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027072)]
-		public virtual extern object Tag
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: MarshalAs(UnmanagedType.Struct)]
-			[DispId(1745027072)]
-			get;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: MarshalAs(UnmanagedType.Struct)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027072)]
-			set;
-		}
+		public virtual extern void set_Tag([MarshalAs(UnmanagedType.Struct)][Out][In] ref object p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027072)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		public virtual extern object get_Tag();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027072)]

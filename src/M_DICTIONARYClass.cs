@@ -12,276 +12,169 @@ namespace PERPAY
 	[ClassInterface(ClassInterfaceType.None)]
 	public class M_DICTIONARYClass : _M_DICTIONARY, M_DICTIONARY, __M_DICTIONARY_Event
 	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027090)]
-		public virtual extern QSSDictionary ExtraData
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: MarshalAs(UnmanagedType.Interface)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027090)]
-			set;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: MarshalAs(UnmanagedType.Interface)]
-			[DispId(1745027090)]
-			get;
-		}
+		public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface)][Out][In] ref QSSDictionary p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027090)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern QSSDictionary get_ExtraData();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027089)]
-		public virtual extern string Filler
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027089)]
-			set;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			[DispId(1745027089)]
-			get;
-		}
+		public virtual extern void set_Filler([MarshalAs(UnmanagedType.BStr)][Out][In] ref string p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027089)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_Filler();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027088)]
-		public virtual extern bool IsEmpty
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: In]
-			[param: Out]
-			[DispId(1745027088)]
-			set;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[DispId(1745027088)]
-			get;
-		}
+		public virtual extern void set_IsEmpty([Out][In] ref bool p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027088)]
+		public virtual extern bool get_IsEmpty();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027087)]
-		public virtual extern DateTime MdcAuditDate
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: In]
-			[param: Out]
-			[DispId(1745027087)]
-			set;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[DispId(1745027087)]
-			get;
-		}
+		public virtual extern void set_MdcAuditDate([Out][In] ref DateTime p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027087)]
+		public virtual extern DateTime get_MdcAuditDate();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027086)]
-		public virtual extern string MdcAuditId
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027086)]
-			set;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			[DispId(1745027086)]
-			get;
-		}
+		public virtual extern void set_MdcAuditId([MarshalAs(UnmanagedType.BStr)][Out][In] ref string p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027086)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_MdcAuditId();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027085)]
-		public virtual extern int MdcAuditTime
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: In]
-			[param: Out]
-			[DispId(1745027085)]
-			set;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[DispId(1745027085)]
-			get;
-		}
+		public virtual extern void set_MdcAuditTime([Out][In] ref int p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027085)]
+		public virtual extern int get_MdcAuditTime();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027084)]
-		public virtual extern string MdcDataSet
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027084)]
-			set;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			[DispId(1745027084)]
-			get;
-		}
+		public virtual extern void set_MdcDataSet([MarshalAs(UnmanagedType.BStr)][Out][In] ref string p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027084)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_MdcDataSet();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027083)]
-		public virtual extern string MdcDataSetType
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027083)]
-			set;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			[DispId(1745027083)]
-			get;
-		}
+		public virtual extern void set_MdcDataSetType([MarshalAs(UnmanagedType.BStr)][Out][In] ref string p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027083)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_MdcDataSetType();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027082)]
-		public virtual extern string MdcEditType
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027082)]
-			set;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			[DispId(1745027082)]
-			get;
-		}
+		public virtual extern void set_MdcEditType([MarshalAs(UnmanagedType.BStr)][Out][In] ref string p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027082)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_MdcEditType();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027081)]
-		public virtual extern string MdcFieldName
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027081)]
-			set;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			[DispId(1745027081)]
-			get;
-		}
+		public virtual extern void set_MdcFieldName([MarshalAs(UnmanagedType.BStr)][Out][In] ref string p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027081)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_MdcFieldName();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027080)]
-		public virtual extern int MdcItemLen
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027080)]
-			set;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[DispId(1745027080)]
-			get;
-		}
+		public virtual extern void set_MdcItemLen([Out][In] ref int p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027080)]
+		public virtual extern int get_MdcItemLen();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027079)]
-		public virtual extern string MdcItemName
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027079)]
-			set;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			[DispId(1745027079)]
-			get;
-		}
+		public virtual extern void set_MdcItemName([MarshalAs(UnmanagedType.BStr)][Out][In] ref string p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027079)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_MdcItemName();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027078)]
-		public virtual extern string MdcItemType
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027078)]
-			set;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			[DispId(1745027078)]
-			get;
-		}
+		public virtual extern void set_MdcItemType([MarshalAs(UnmanagedType.BStr)][Out][In] ref string p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027078)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_MdcItemType();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027077)]
-		public virtual extern string MdcName
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027077)]
-			set;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			[DispId(1745027077)]
-			get;
-		}
+		public virtual extern void set_MdcName([MarshalAs(UnmanagedType.BStr)][Out][In] ref string p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027077)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_MdcName();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027076)]
-		public virtual extern int MdcNumDecPlaces
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: In]
-			[param: Out]
-			[DispId(1745027076)]
-			set;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[DispId(1745027076)]
-			get;
-		}
+		public virtual extern void set_MdcNumDecPlaces([Out][In] ref int p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027076)]
+		public virtual extern int get_MdcNumDecPlaces();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027075)]
-		public virtual extern string MdcRetrievalTime
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: MarshalAs(UnmanagedType.BStr)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027075)]
-			set;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: MarshalAs(UnmanagedType.BStr)]
-			[DispId(1745027075)]
-			get;
-		}
+		public virtual extern void set_MdcRetrievalTime([MarshalAs(UnmanagedType.BStr)][Out][In] ref string p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027075)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string get_MdcRetrievalTime();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027074)]
-		public virtual extern int MdcSubItemNumChars
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027074)]
-			set;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[DispId(1745027074)]
-			get;
-		}
+		public virtual extern void set_MdcSubItemNumChars([Out][In] ref int p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027074)]
+		public virtual extern int get_MdcSubItemNumChars();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027073)]
-		public virtual extern int MdcSubItemStart
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027073)]
-			set;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[DispId(1745027073)]
-			get;
-		}
+		public virtual extern void set_MdcSubItemStart([Out][In] ref int p0);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027073)]
+		public virtual extern int get_MdcSubItemStart();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027072)]
-		public virtual extern object Tag
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[param: MarshalAs(UnmanagedType.Struct)]
-			[param: Out]
-			[param: In]
-			[DispId(1745027072)]
-			set;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[return: MarshalAs(UnmanagedType.Struct)]
-			[DispId(1745027072)]
-			get;
-		}
+		public virtual extern void set_Tag([MarshalAs(UnmanagedType.Struct)][Out][In] ref object p0);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1745027072)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		public virtual extern object get_Tag();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1745027072)]
