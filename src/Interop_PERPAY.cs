@@ -157,7 +157,7 @@ namespace PERPAY
     {
     }
 
-    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("762F82F0-EC94-4A68-81D0-F1EFE00F5D8B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("762F82F0-EC94-4A68-81D0-F1EFE00F5D8B"), ComEventInterface(typeof(__PHST_M_DI_SSN), typeof(__PHST_M_DI_SSN_EventProvider))]
     public interface __PHST_M_DI_SSN_Event
     {
         event __PHST_M_DI_SSN_PropertyChangedEventHandler PropertyChanged;

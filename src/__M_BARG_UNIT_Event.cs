@@ -2,7 +2,7 @@ namespace PERPAY
 {
     using System.Runtime.InteropServices;
 
-    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComEventInterface(typeof(__M_BARG_UNIT), typeof(__M_BARG_UNIT_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface __M_BARG_UNIT_Event
     {
         event __M_BARG_UNIT_PropertyChangedEventHandler PropertyChanged;
