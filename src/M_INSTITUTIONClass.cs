@@ -12,157 +12,103 @@ namespace PERPAY
    [ComSourceInterfaces(typeof(PERPAY.__M_INSTITUTION))]
    public class M_INSTITUTIONClass : PERPAY._M_INSTITUTION, PERPAY.M_INSTITUTION, PERPAY.__M_INSTITUTION_Event
    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [DispId(1745027084)]
-      public virtual extern DateTime AuditDate
-      {
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [DispId(1745027084)]
-         set;
-
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [DispId(1745027084)]
-         get;
-      }
+      public virtual extern void set_AuditDate([In] [Out] ref DateTime p0);
       
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [DispId(1745027084)]
+      public virtual extern DateTime get_AuditDate();
+      
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [DispId(1745027083)]
-      public virtual extern string AuditId
-      {
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [DispId(1745027083)]
-         [param: MarshalAs(UnmanagedType.BStr)]
-         set;
-
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [return: MarshalAs(UnmanagedType.BStr)]
-         [DispId(1745027083)]
-         get;
-      }
+      public virtual extern void set_AuditId([MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string p0);
       
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [return: MarshalAs(UnmanagedType.BStr)]
+      [DispId(1745027083)]
+      public virtual extern string get_AuditId();
+      
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [DispId(1745027082)]
-      public virtual extern int AuditTime
-      {
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [DispId(1745027082)]
-         [param: MarshalAs(UnmanagedType.I4)]
-         set;
-
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [return: MarshalAs(UnmanagedType.I4)]
-         [DispId(1745027082)]
-         get;
-      }
+      public virtual extern void set_AuditTime([MarshalAs(UnmanagedType.I4)] [In] [Out] ref int p0);
       
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [return: MarshalAs(UnmanagedType.I4)]
+      [DispId(1745027082)]
+      public virtual extern int get_AuditTime();
+      
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [DispId(1745027081)]
-      public virtual extern int code
-      {
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [DispId(1745027081)]
-         [param: MarshalAs(UnmanagedType.I4)]
-         set;
-
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [return: MarshalAs(UnmanagedType.I4)]
-         [DispId(1745027081)]
-         get;
-      }
+      public virtual extern void set_code([MarshalAs(UnmanagedType.I4)] [In] [Out] ref int p0);
       
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [return: MarshalAs(UnmanagedType.I4)]
+      [DispId(1745027081)]
+      public virtual extern int get_code();
+      
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [DispId(1745027078)]
-      public virtual extern string Dist
-      {
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [DispId(1745027078)]
-         [param: MarshalAs(UnmanagedType.BStr)]
-         set;
-
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [return: MarshalAs(UnmanagedType.BStr)]
-         [DispId(1745027078)]
-         get;
-      }
+      public virtual extern void set_Dist([MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string p0);
       
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [return: MarshalAs(UnmanagedType.BStr)]
+      [DispId(1745027078)]
+      public virtual extern string get_Dist();
+      
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [DispId(1745027077)]
-      public virtual extern QSSKernel.QSSDictionary ExtraData
-      {
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [DispId(1745027077)]
-         [param: MarshalAs(UnmanagedType.Interface)]
-         set;
-
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [return: MarshalAs(UnmanagedType.Interface)]
-         [DispId(1745027077)]
-         get;
-      }
+      public virtual extern void set_ExtraData([MarshalAs(UnmanagedType.Interface)] [In] [Out] ref QSSKernel.QSSDictionary p0);
       
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [return: MarshalAs(UnmanagedType.Interface)]
+      [DispId(1745027077)]
+      public virtual extern QSSKernel.QSSDictionary get_ExtraData();
+      
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [DispId(1745027076)]
-      public virtual extern bool IsEmpty
-      {
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [DispId(1745027076)]
-         [param: MarshalAs(UnmanagedType.VariantBool)]
-         set;
-
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [return: MarshalAs(UnmanagedType.VariantBool)]
-         [DispId(1745027076)]
-         get;
-      }
+      public virtual extern void set_IsEmpty([MarshalAs(UnmanagedType.VariantBool)] [In] [Out] ref bool p0);
       
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [return: MarshalAs(UnmanagedType.VariantBool)]
+      [DispId(1745027076)]
+      public virtual extern bool get_IsEmpty();
+      
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [DispId(1745027075)]
-      public virtual extern string Kind
-      {
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [DispId(1745027075)]
-         [param: MarshalAs(UnmanagedType.BStr)]
-         set;
-
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [return: MarshalAs(UnmanagedType.BStr)]
-         [DispId(1745027075)]
-         get;
-      }
+      public virtual extern void set_Kind([MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string p0);
       
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [return: MarshalAs(UnmanagedType.BStr)]
+      [DispId(1745027075)]
+      public virtual extern string get_Kind();
+      
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [DispId(1745027074)]
-      public virtual extern string Name
-      {
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [DispId(1745027074)]
-         [param: MarshalAs(UnmanagedType.BStr)]
-         set;
-
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [return: MarshalAs(UnmanagedType.BStr)]
-         [DispId(1745027074)]
-         get;
-      }
+      public virtual extern void set_Name([MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string p0);
       
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [return: MarshalAs(UnmanagedType.BStr)]
+      [DispId(1745027074)]
+      public virtual extern string get_Name();
+      
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [DispId(1745027073)]
-      public virtual extern string NameAbbr
-      {
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [DispId(1745027073)]
-         [param: MarshalAs(UnmanagedType.BStr)]
-         set;
-
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [return: MarshalAs(UnmanagedType.BStr)]
-         [DispId(1745027073)]
-         get;
-      }
+      public virtual extern void set_NameAbbr([MarshalAs(UnmanagedType.BStr)] [In] [Out] ref string p0);
       
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [return: MarshalAs(UnmanagedType.BStr)]
+      [DispId(1745027073)]
+      public virtual extern string get_NameAbbr();
+      
+      [MethodImpl(MethodImplOptions.InternalCall)]
       [DispId(1745027072)]
-      public virtual extern object Tag
-      {
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [DispId(1745027072)]
-         [param: MarshalAs(UnmanagedType.Struct)]
-         set;
-
-         [MethodImpl(MethodImplOptions.InternalCall)]
-         [return: MarshalAs(UnmanagedType.Struct)]
-         [DispId(1745027072)]
-         get;
-      }
+      public virtual extern void set_Tag([MarshalAs(UnmanagedType.Struct)] [In] [Out] ref object p0);
+      
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [return: MarshalAs(UnmanagedType.Struct)]
+      [DispId(1745027072)]
+      public virtual extern object get_Tag();
       
       [MethodImpl(MethodImplOptions.InternalCall)]
       [DispId(1745027072)]
