@@ -7,9 +7,12 @@ namespace PERPAY
     
     [CompilerGenerated()]
     [TypeLibType(TypeLibTypeFlags.FRestricted)]
-    [Guid("5E3F12D5-2E87-456C-8D9F-3219FA7CAD9C")]
+    [Guid("C8711F9A-1685-4D8A-ABA1-5B127131D20F")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface __D_EMP_JOB_HIST
     {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
+        void PropertyChanged([In, Out, MarshalAs(UnmanagedType.BStr)] ref string PropName);
     }
 }

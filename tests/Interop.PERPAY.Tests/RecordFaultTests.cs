@@ -18,11 +18,6 @@ namespace Interop.PERPAY.Tests
 
         public static IEnumerable<object[]> Records => CoclassInterfaces.Select(t => new object[] { t.Name });
 
-        /// <summary>
-        /// Records whose event interface names its provider with ComEventInterface.
-        /// </summary>
-        public static IEnumerable<object[]> WatchedRecords => CoclassInterfaces.Where(t => EventOf(t) != null).Select(t => new object[] { t.Name });
-
         public sealed class Handler
         {
             public readonly List<string> Names = new List<string>();
@@ -65,12 +60,9 @@ namespace Interop.PERPAY.Tests
             Assert.Equal(r.Name + "Class", coclass.Name);
             Assert.True(r.IsAssignableFrom(coclass));
 
+            // Its event interface names its provider with ComEventInterface.
             EventInfo ev = EventOf(r);
-            if (ev == null)
-            {
-                // No provider is named yet (see WatchedRecords): such a record has no watch job to test.
-                return;
-            }
+            Assert.NotNull(ev);
             object rec = Create(r);
             Handler a = new Handler(ev);
             // The stand-in finds a connection point only for the ID of the source interface that
@@ -81,7 +73,7 @@ namespace Interop.PERPAY.Tests
             Assert.Equal(new[] { field }, a.Names);
         }
 
-        [Theory, MemberData(nameof(WatchedRecords))]
+        [Theory, MemberData(nameof(Records))]
         public void Each_provider_keeps_its_rules(string record)
         {
             EventInfo ev = EventOf(Record(record));
