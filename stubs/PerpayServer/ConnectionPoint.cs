@@ -12,7 +12,7 @@ namespace PerpayServer
 
     internal sealed class ConnectionPoint : IConnectionPoint
     {
-        private const int CONNECT_E_NOCONNECTION = unchecked((int) 0x80040200);
+        internal const int CONNECT_E_NOCONNECTION = unchecked((int) 0x80040200);
         private const int CONNECT_E_CANNOTCONNECT = unchecked((int) 0x80040202);
 
         private readonly Type m_SourceInterface;

@@ -24,8 +24,6 @@ namespace PerpayServer
     /// </summary>
     public class Record : DispatchProxy, IConnectionPointContainer
     {
-        private const int CONNECT_E_NOCONNECTION = unchecked((int) 0x80040200);
-
         private Type m_CoclassInterface;
         private ConnectionPoint m_ConnectionPoint;
         private readonly SortedDictionary<string, object> m_Fields = new SortedDictionary<string, object>(StringComparer.Ordinal);
@@ -207,7 +205,7 @@ namespace PerpayServer
         {
             if (m_ConnectionPoint == null || riid != m_ConnectionPoint.Iid)
             {
-                throw new COMException("The record has no connection point for this interface.", CONNECT_E_NOCONNECTION);
+                throw new COMException("The record has no connection point for this interface.", ConnectionPoint.CONNECT_E_NOCONNECTION);
             }
             ppCP = m_ConnectionPoint;
         }
