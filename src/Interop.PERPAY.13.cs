@@ -261,8 +261,8 @@ namespace PERPAY
 
         /// <summary>
         /// Calls Finalize directly and then GC.SuppressFinalize, so the collector does not finalize
-        /// this object again. Nothing here unadvises helpers or releases m_ConnectionPoint; only
-        /// remove_PropertyChanged does that.
+        /// this object again. Finalize unadvises the helpers still listed and releases
+        /// m_ConnectionPoint, as the last remove_PropertyChanged does.
         /// </summary>
         public void Dispose()
         {
@@ -905,7 +905,7 @@ namespace PERPAY
         }
 
         /// <summary>
-        /// Leaves m_ConnectionPoint and any advised helpers as they are.
+        /// Through Finalize, unadvises any advised helpers and releases m_ConnectionPoint.
         /// </summary>
         public void Dispose()
         {
@@ -1535,8 +1535,8 @@ namespace PERPAY
         }
 
         /// <summary>
-        /// Leaves any still-advised helpers connected. Removing each handler is what ends their COM
-        /// connections.
+        /// Through Finalize, ends the COM connections of any still-advised helpers, as removing
+        /// each handler does.
         /// </summary>
         public void Dispose()
         {
